@@ -75,7 +75,7 @@ namespace FPrint {
             objIndex = 1;
             pageIndex = 0;
             row1 = 1;
-            row2 = info.LineCount();
+            row2 = info.LineCount;
             bmpIndex = new int[0];
             curPageH = 1;
             try {
@@ -98,7 +98,7 @@ namespace FPrint {
             if (pageIndex == 0) {
                 System.Drawing.Font font0 = new System.Drawing.Font("宋体", 14);
                 w.Graphics.DrawString(docText, font0, System.Drawing.Brushes.Black,
-                    info.Right() + info.Left() / 2 - w.Graphics.MeasureString(docText, font0).Width / 2, pageTop);
+                    info.Right + info.Left / 2 - w.Graphics.MeasureString(docText, font0).Width / 2, pageTop);
                 }
             // Address must run first: it sets row1, row2 and bmpIndex, which every drawing step
             // below reads.
@@ -116,10 +116,10 @@ namespace FPrint {
                 w.HasMorePages = false;
                 // On the last page, paint white from below the last data row to the bottom of the
                 // page area, hiding the empty ruled lines there.
-                int x1 = print0.GetColumnStart(1, info.Right()) - 1;
-                int x2 = print0.GetColumnEnd(print0.ColCount, info.Right()) + 1;
-                int y1 = print0.GetRowEnd(print0.RowCount - row1 + 1, info.LineHeight(), info.Bottom()) + 1;
-                int y2 = print0.GetRowEnd(info.LineCount() + 1, info.LineHeight(), info.Bottom()) + 2;
+                int x1 = print0.GetColumnStart(1, info.Right) - 1;
+                int x2 = print0.GetColumnEnd(print0.ColCount, info.Right) + 1;
+                int y1 = print0.GetRowEnd(print0.RowCount - row1 + 1, info.LineHeight, info.Bottom) + 1;
+                int y2 = print0.GetRowEnd(info.LineCount + 1, info.LineHeight, info.Bottom) + 2;
                 w.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, y1, x2 - x1, y2 - y1);
                 // Lays all pages out in the preview and shows the page count.
                 this.printPreviewControl1.Rows = pageIndex;
@@ -128,58 +128,58 @@ namespace FPrint {
                 w.HasMorePages = true;
             }
             w.Graphics.DrawString("第" + pageIndex.ToString() + "页",
-                info.Font(),
+                info.Font,
                 System.Drawing.Brushes.Black,
-                ((info.Left() / 2) + info.Right()) - 5,
-                (info.Top() + info.Bottom()) + info.Font().Height);
+                ((info.Left / 2) + info.Right) - 5,
+                (info.Top + info.Bottom) + info.Font.Height);
         }
         #endregion
         #region 绘制表格线及表头线
         void DrawGridLines(System.Drawing.Printing.PrintPageEventArgs o) {
             int x1, ay, ay1;
             int rw = row2 - row1 + 1;
-            x1 = print0.GetRowStart(1, info.LineHeight(), info.Bottom());
-            ay1 = print0.GetRowEnd(rw, info.LineHeight(), info.Bottom());
+            x1 = print0.GetRowStart(1, info.LineHeight, info.Bottom);
+            ay1 = print0.GetRowEnd(rw, info.LineHeight, info.Bottom);
             // ColCount + 1 vertical lines bound ColCount columns. Below, rw + 1 horizontal lines
             // bound rw rows.
             for (int i = 0; i <= print0.ColCount; i++) {
-                int x3 = print0.GetColumnStart(i + 1, info.Right());
-                o.Graphics.DrawLine(info.Pen(), x3, x1, x3, ay1);
+                int x3 = print0.GetColumnStart(i + 1, info.Right);
+                o.Graphics.DrawLine(info.Pen, x3, x1, x3, ay1);
             }
 
-            x1 = print0.GetColumnStart(1, info.Right());
-            ay = print0.GetColumnEnd(print0.ColCount, info.Right());
+            x1 = print0.GetColumnStart(1, info.Right);
+            ay = print0.GetColumnEnd(print0.ColCount, info.Right);
             for (int j = 0; j <= rw; j++) {
-                int x3 = print0.GetRowStart(j + 1, info.LineHeight(), info.Bottom());
-                o.Graphics.DrawLine(info.Pen(), x1, x3, ay, x3);
+                int x3 = print0.GetRowStart(j + 1, info.LineHeight, info.Bottom);
+                o.Graphics.DrawLine(info.Pen, x1, x3, ay, x3);
             }
         } 
         #endregion
         #region 绘制String
         void DrawTexts(System.Drawing.Printing.PrintPageEventArgs o) {
             int x1, x2, ay;
-            int iCount = print0.TextItems().GetCount();
+            int iCount = print0.TextItems.Count;
             for (int i = 0; i < iCount; i++) {
-                TextModel.TextEntry str = print0.TextItems().GetValueByIdx(i);
+                TextModel.TextEntry str = print0.TextItems.GetItem(i);
                 // Here Left and Right hold the first and last row, Top and Bottom the first and
                 // last column, and Color the alignment. Only entries wholly within row1 to row2
                 // are drawn.
                 if (str.Left >= row1 & str.Right <= row2) {
-                    x1 = print0.GetColumnStart(str.Top, info.Right());
-                    x2 = print0.GetColumnEnd(str.Bottom, info.Right());
-                    ay = print0.GetRowStart((str.Left - row1) + 1, info.LineHeight(), info.Bottom());
+                    x1 = print0.GetColumnStart(str.Top, info.Right);
+                    x2 = print0.GetColumnEnd(str.Bottom, info.Right);
+                    ay = print0.GetRowStart((str.Left - row1) + 1, info.LineHeight, info.Bottom);
                     switch (str.Color) {
                         case "前对齐":
-                            o.Graphics.DrawString(str.Text, info.Font(), System.Drawing.Brushes.Black, x1, ay + 2);
+                            o.Graphics.DrawString(str.Text, info.Font, System.Drawing.Brushes.Black, x1, ay + 2);
                             break;
                         case "居中":
                             // Example: x1 100, x2 300, text width 50 gives 175.
-                            x1 = System.Convert.ToInt32((x1 + x2) / 2 - o.Graphics.MeasureString(str.Text, info.Font()).Width / 2);
-                            o.Graphics.DrawString(str.Text, info.Font(), System.Drawing.Brushes.Black, x1, ay + 2);
+                            x1 = System.Convert.ToInt32((x1 + x2) / 2 - o.Graphics.MeasureString(str.Text, info.Font).Width / 2);
+                            o.Graphics.DrawString(str.Text, info.Font, System.Drawing.Brushes.Black, x1, ay + 2);
                             break;
                         case "后对齐":
-                            x1 = System.Convert.ToInt32(x2 - o.Graphics.MeasureString(str.Text, info.Font()).Width - 2);
-                            o.Graphics.DrawString(str.Text, info.Font(), System.Drawing.Brushes.Black, x1, ay + 2);
+                            x1 = System.Convert.ToInt32(x2 - o.Graphics.MeasureString(str.Text, info.Font).Width - 2);
+                            o.Graphics.DrawString(str.Text, info.Font, System.Drawing.Brushes.Black, x1, ay + 2);
                             break;
                     }
                     // Counted even when Color matches no case and nothing is drawn.
@@ -191,17 +191,17 @@ namespace FPrint {
         #region 绘制片区,让片区变白
         void ClearMergeRanges(System.Drawing.Printing.PrintPageEventArgs o) {
             int x1, x2, ay2, ay1;
-            int iCount = print0.MergeItems().GetCount();
+            int iCount = print0.sextelfpMerg.Count;
             for (int i = 0; i < iCount; i++) {
-                MergeModel.MergeRange str = print0.MergeItems().GetValueByIdx(i);
+                MergeModel.MergeRange str = print0.sextelfpMerg.GetRange(i);
                 if (str.Left >= row1 & str.Right <= row2) {
                     // The one-unit insets keep the surrounding grid lines visible.
-                    x1 = print0.GetColumnStart(str.Top, info.Right()) + 1;
-                    x2 = print0.GetColumnEnd(str.Bottom, info.Right()) - 1;
+                    x1 = print0.GetColumnStart(str.Top, info.Right) + 1;
+                    x2 = print0.GetColumnEnd(str.Bottom, info.Right) - 1;
                     int r1 = str.Left - row1 + 1;
-                    ay1 = print0.GetRowStart(r1, info.LineHeight(), info.Bottom()) + 1;
+                    ay1 = print0.GetRowStart(r1, info.LineHeight, info.Bottom) + 1;
                     r1 = str.Right - row1 + 1;
-                    ay2 = print0.GetRowEnd(r1, info.LineHeight(), info.Bottom()) - 1;
+                    ay2 = print0.GetRowEnd(r1, info.LineHeight, info.Bottom) - 1;
                     o.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, ay1, x2 - x1, ay2 - ay1);
                     objIndex++;
                 }
@@ -210,8 +210,8 @@ namespace FPrint {
         #endregion
         #region 计算片区大小
         public void CalculateBitmapSize(ref int _w, ref int _h, int _row1, int _col1, int _row2, int _col2, int _rowH) {
-            int x1 = print0.GetColumnStart(_col1, info.Right()) + 1;
-            int x2 = print0.GetColumnEnd(_col2, info.Right()) - 1;
+            int x1 = print0.GetColumnStart(_col1, info.Right) + 1;
+            int x2 = print0.GetColumnEnd(_col2, info.Right) - 1;
             _w = x2 - x1;
             // Height is rows times row height, with no inset. Example: rows 3 to 5 at 20 gives 60.
             _h = (_row2 - _row1 + 1) * _rowH;
@@ -223,13 +223,13 @@ namespace FPrint {
             int iCount = bmpIndex.Length;
             float w, h, scaleX, scaleY;
             for (int i = 0; i < iCount; i++) {
-                ImageModel.ImageBlock str = print0.BitmapItems().GetValueByIdx(bmpIndex[i]);
-                x1 = print0.GetColumnStart(str.Top, info.Right()) + 1;
-                x2 = print0.GetColumnEnd(str.Bottom, info.Right()) - 1;
+                ImageModel.ImageBlock str = print0.BitmapItems.GetBlock(bmpIndex[i]);
+                x1 = print0.GetColumnStart(str.Top, info.Right) + 1;
+                x2 = print0.GetColumnEnd(str.Bottom, info.Right) - 1;
                 r1 = str.Left - row1 + 1;
-                ay1 = print0.GetRowStart(r1, info.LineHeight(), info.Bottom()) + 1;
+                ay1 = print0.GetRowStart(r1, info.LineHeight, info.Bottom) + 1;
                 r1 = str.Right - row1 + 1;
-                ay2 = print0.GetRowEnd(r1, info.LineHeight(), info.Bottom()) - 1;
+                ay2 = print0.GetRowEnd(r1, info.LineHeight, info.Bottom) - 1;
                 w = x2 - x1;
                 h = ay2 - ay1;
                 o.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, ay1, w, h);
@@ -250,23 +250,23 @@ namespace FPrint {
 
         #region 计算当前区域
         private void Address() {
-            int part1 = print0.BitmapItems().GetCount();
+            int part1 = print0.BitmapItems.Count;
             int mm1 =0;
             this.bmpIndex = new int[0];
             bool xgfl = false;
             for (int k = 0; k < part1; k++) {
-                ImageModel.ImageBlock str = print0.BitmapItems().GetValueByIdx(k);
+                ImageModel.ImageBlock str = print0.BitmapItems.GetBlock(k);
                 // A picture is taken for this page only if its rows lie wholly within curPageH to
                 // curPageH + LineCount. One that starts inside and runs past the end sets row2
                 // from its first row, so it moves whole to the next page. Example with only that
                 // picture: curPageH 1, LineCount 40, picture on rows 38 to 45 gives row1 1, row2
                 // 37, next page starting at 38.
-                if (str.Left >= this.curPageH &&  str.Right <= this.curPageH + info.LineCount()) {
+                if (str.Left >= this.curPageH &&  str.Right <= this.curPageH + info.LineCount) {
                     ArrAddInt(ref bmpIndex, k);
                     if (str.Right > mm1) {
                         mm1 = str.Right;
                     }
-                } else if (str.Left <= this.curPageH + info.LineCount() &str.Right > this.curPageH + info.LineCount()) {
+                } else if (str.Left <= this.curPageH + info.LineCount &str.Right > this.curPageH + info.LineCount) {
                     mm1 = str.Left;
                     xgfl = true;
                 }
@@ -277,7 +277,7 @@ namespace FPrint {
                 this.curPageH = row2 + 1;
             } else {
                 row1 = this.curPageH;
-                row2 = row1 +info.LineCount();
+                row2 = row1 +info.LineCount;
                 this.curPageH = row2 + 1;
             }
         } 

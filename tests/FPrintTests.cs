@@ -1,0 +1,136 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using FPrint;
+using Xunit;
+
+namespace Tests
+{
+    public class FPrintTests
+    {
+        public FPrintTests()
+        {
+            // Form1 loads its picture from the working directory, as the program does beside FPrint.exe.
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        }
+
+        [Fact]
+        public void StartShowsForm1WithItsOneButton()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Assert.True(form.Visible);
+                Assert.IsType<Button>(Assert.Single(form.Controls.Cast<Control>()));
+            }
+        }
+
+        [Fact]
+        public void DemoButtonOpensThePreviewWithTitleAndPageCount()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                string title = null, pages = null;
+                Ui.WhileModal(() => ((Button)form.Controls[0]).PerformClick(), () =>
+                {
+                    frmReport report = Ui.OpenForm<frmReport>();
+                    string status = report == null ? "" : Ui.Field<ToolStripStatusLabel>(report, "toolStripStatusLabel2").Text;
+                    if (!status.StartsWith("共"))
+                    {
+                        return false;
+                    }
+                    title = Ui.Field<string>(report, "docText");
+                    pages = status;
+                    report.Close();
+                    return true;
+                }, form);
+                Assert.Equal(Localization.StringLookup.GetString(1182), title);
+                Assert.Matches("^共[0-9]+页$", pages);
+                Assert.True(int.Parse(pages.Substring(1, pages.Length - 2)) >= 2);
+            }
+        }
+
+        [Fact]
+        public void ColumnEdgesComeFromMillimetreWidthsAndRowsFromOneHeight()
+        {
+            FuPrint sheet = new FuPrint(new[] { 10, 20 });
+            Assert.Equal(2, sheet.ColCount);
+            Assert.Equal(new[] { 0, 39, 118 }, new[] { sheet.GetColumnStart(1, 0), sheet.GetColumnEnd(1, 0), sheet.GetColumnEnd(2, 0) });
+            Assert.Equal(139, sheet.GetColumnStart(2, 100));
+            Assert.Equal(51, sheet.GetRowStart(3, 20.5f, 10));
+            Assert.Equal(72, sheet.GetRowEnd(3, 20.5f, 10));
+        }
+
+        [Fact]
+        public void RowAndObjectCountsCoverTextsPicturesAndMerges()
+        {
+            FuPrint sheet = new FuPrint(new[] { 10, 20, 30 });
+            sheet.CalRowAndObj();
+            Assert.Equal(0, sheet.RowCount);
+            Assert.Equal(0, sheet.ObjCount);
+            sheet.AddText("a", 4, 1, 4, 1, "");
+            sheet.AddBmp(2, 1, 9, 2, new Bitmap(4, 4));
+            sheet.AddMeger(12, 1, 12, 3);
+            sheet.AddText("b", 7, 2, 7, 3, "");
+            Assert.Equal(0, sheet.ObjCount);
+            sheet.CalRowAndObj();
+            Assert.Equal(12, sheet.RowCount);
+            Assert.Equal(4, sheet.ObjCount);
+        }
+
+        [Fact]
+        public void PictureCrossingAPageEndStartsTheNextPageWhole()
+        {
+            using (Bitmap red = new Bitmap(40, 40))
+            {
+                using (Graphics g = Graphics.FromImage(red))
+                {
+                    g.Clear(Color.Red);
+                }
+                // The page length in rows is known only once the report has its font and page.
+                int lineCount = Render(new FuPrint(new[] { 50 }), out _);
+                FuPrint sheet = new FuPrint(new[] { 50 });
+                sheet.AddBmp(lineCount - 1, 1, lineCount + 4, 1, red);
+                Bitmap[] pages;
+                Render(sheet, out pages);
+                Assert.Equal(2, pages.Length);
+                Assert.False(HasRed(pages[0]));
+                Assert.True(HasRed(pages[1]));
+            }
+        }
+
+        /// <summary>Lays the sheet out as the preview does and returns the report's rows per page.</summary>
+        private static int Render(FuPrint sheet, out Bitmap[] pages)
+        {
+            using (frmReport report = new frmReport(sheet, "t"))
+            {
+                Ui.Call(report, "frmReport_Load", report, EventArgs.Empty);
+                PrintDocument document = Ui.Field<PrintDocument>(report, "printDocument1");
+                PreviewPrintController controller = new PreviewPrintController();
+                document.PrintController = controller;
+                document.Print();
+                pages = controller.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
+                return Ui.Field<Layout.PrintFont>(report, "info").LineCount;
+            }
+        }
+
+        private static bool HasRed(Bitmap page)
+        {
+            for (int y = 0; y < page.Height; y += 2)
+            {
+                for (int x = 0; x < page.Width; x += 2)
+                {
+                    Color c = page.GetPixel(x, y);
+                    if (c.R > 200 && c.G < 60 && c.B < 60)
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+    }
+}
