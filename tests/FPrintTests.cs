@@ -108,16 +108,27 @@ namespace Tests
             using (frmReport report = new frmReport(sheet, "t"))
             {
                 Ui.Call(report, "frmReport_Load", report, EventArgs.Empty);
-                PrintDocument document = Ui.Field<PrintDocument>(report, "printDocument1");
-                PreviewPrintController controller = new PreviewPrintController();
-                document.PrintController = controller;
-                document.Print();
-                pages = controller.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
+                pages = Pages(report);
                 return Ui.Field<Layout.PrintFont>(report, "info").LineCount;
             }
         }
 
-        private static bool HasRed(Bitmap page)
+        /// <summary>
+        /// Prints the report's document into page images, with its paging state reset before and
+        /// after, so that an open preview's own pass is not disturbed.
+        /// </summary>
+        internal static Bitmap[] Pages(frmReport report)
+        {
+            Ui.Call(report, "initreport");
+            PrintDocument document = Ui.Field<PrintDocument>(report, "printDocument1");
+            PreviewPrintController controller = new PreviewPrintController();
+            document.PrintController = controller;
+            document.Print();
+            Ui.Call(report, "initreport");
+            return controller.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
+        }
+
+        internal static bool HasRed(Bitmap page)
         {
             for (int y = 0; y < page.Height; y += 2)
             {

@@ -197,7 +197,7 @@ namespace FPrint
 		/// </summary>
 		public Graphics GetBmpGraphics(int _index, int _Width, int _height) 
 		{
-			return this.BitmapItems.GetBlock(_index).CreateGraphics(_Width,_height) ;
+			return this.BitmapItems.GetBlock(_index).CreateGraphics(_height,_Width) ;
 		}
 		
 		#endregion

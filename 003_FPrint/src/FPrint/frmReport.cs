@@ -317,6 +317,9 @@ namespace FPrint {
                 // The preview pass leaves paging state at the end, so it is rebuilt before
                 // printing.
                 initreport();
+                // The preview leaves its own controller on the shared document; without this the
+                // pages would be drawn into the preview instead of going to the printer.
+                this.printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
                 this.printDocument1.Print();
             }
         }
