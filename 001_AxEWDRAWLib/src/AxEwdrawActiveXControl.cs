@@ -21,10 +21,7 @@ namespace AxEWDRAWLib
             // marks the call as a method invoke.
             if ((this.drawControl == null))
             {
-                // The name reported here is "addEntBox", not "ToDrawBox". Several wrappers below
-                // report a name that differs from their own, so search error logs for the reported
-                // string.
-                throw new AxHost.InvalidActiveXStateException("addEntBox", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.ToDrawBox();
             return retVal;
@@ -35,8 +32,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "addEntCylinder" rather than the wrapper's own name.
-                throw new AxHost.InvalidActiveXStateException("addEntCylinder", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawCylinder", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.ToDrawCylinder();
             return retVal;
@@ -47,8 +43,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "addEntSphere" rather than the wrapper's own name.
-                throw new AxHost.InvalidActiveXStateException("addEntSphere", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawSphere", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.ToDrawSphere();
             return retVal;
@@ -59,8 +54,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "addEntCone" rather than the wrapper's own name.
-                throw new AxHost.InvalidActiveXStateException("addEntCone", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawCone", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.ToDrawCone();
             return retVal;
@@ -71,8 +65,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "addEntTorus" rather than the wrapper's own name.
-                throw new AxHost.InvalidActiveXStateException("addEntTorus", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawTorus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.ToDrawTorus();
             return retVal;
@@ -110,8 +103,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Copy" rather than "ToDrawCopy".
-                throw new AxHost.InvalidActiveXStateException("Copy", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.drawControl.ToDrawCopy();
         }
@@ -121,8 +113,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Move" rather than "ToDrawMove".
-                throw new AxHost.InvalidActiveXStateException("Move", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawMove", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.drawControl.ToDrawMove();
         }
@@ -132,8 +123,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Rotate" rather than "ToDrawRotate".
-                throw new AxHost.InvalidActiveXStateException("Rotate", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.drawControl.ToDrawRotate();
         }
@@ -143,8 +133,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Scale" rather than "ToDrawScale".
-                throw new AxHost.InvalidActiveXStateException("Scale", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawScale", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.drawControl.ToDrawScale();
         }
@@ -158,8 +147,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "RetPolar" rather than "Polar".
-                throw new AxHost.InvalidActiveXStateException("RetPolar", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("Polar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.drawControl.Polar(cen, vec, dist, ref x, ref y, ref z);
         }
@@ -173,8 +161,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "RetLine" rather than "GetLinePoint".
-                throw new AxHost.InvalidActiveXStateException("RetLine", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("GetLinePoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = ((bool)(this.drawControl.GetLinePoint(ent, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz)));
             return retVal;
@@ -308,9 +295,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Fillet3DPolyLine", which differs in case from the method name
-                // "Fillet3DPolyline".
-                throw new AxHost.InvalidActiveXStateException("Fillet3DPolyLine", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("Fillet3DPolyline", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.Fillet3DPolyline(ent, fillet);
             return retVal;
@@ -336,8 +321,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "PolyLine" rather than "ToDrawPolyLine".
-                throw new AxHost.InvalidActiveXStateException("PolyLine", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToDrawPolyLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.ToDrawPolyLine();
             return retVal;
@@ -352,8 +336,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "SetPolyLinePnt" rather than "ToSetDrawPoint".
-                throw new AxHost.InvalidActiveXStateException("SetPolyLinePnt", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("ToSetDrawPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.drawControl.ToSetDrawPoint(pnt);
         }
@@ -428,8 +411,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Break" rather than "BreakEntity".
-                throw new AxHost.InvalidActiveXStateException("Break", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("BreakEntity", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = ((bool)(this.drawControl.BreakEntity(ent, pnt1, pnt2, ref outent1, ref outent2)));
             return retVal;
@@ -486,8 +468,7 @@ namespace AxEWDRAWLib
         {
             if ((this.drawControl == null))
             {
-                // Reports "Fillet" with a capital letter, unlike the method name.
-                throw new AxHost.InvalidActiveXStateException("Fillet", AxHost.ActiveXInvokeKind.MethodInvoke);
+                throw new AxHost.InvalidActiveXStateException("fillet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.drawControl.fillet(ent1, ent2, pnt1, pnt2, fillet);
             return retVal;

@@ -247,4 +247,17 @@ namespace AxEWDRAWLib
 			parent.RaiseMouseDownOver(parent, e);
 		}
 	}
+
+	public delegate void _DAdrawEvents_MouseMoveEventHandler(object sender, _DAdrawEvents_MouseMoveEvent e);
+	public delegate void _DAdrawEvents_MouseDownEventHandler(object sender, _DAdrawEvents_MouseDownEvent e);
+	public delegate void _DAdrawEvents_MouseUpEventHandler(object sender, _DAdrawEvents_MouseUpEvent e);
+	public delegate void _DAdrawEvents_KeyDownEventHandler(object sender, _DAdrawEvents_KeyDownEvent e);
+	public delegate void _DAdrawEvents_KeyUpEventHandler(object sender, _DAdrawEvents_KeyUpEvent e);
+	public delegate void _DAdrawEvents_GetProcInfoEventHandler(object sender, _DAdrawEvents_GetProcInfoEvent e);
+	public delegate void _DAdrawEvents_ViewMouseMoveEventHandler(object sender, _DAdrawEvents_ViewMouseMoveEvent e);
+	public delegate void _DAdrawEvents_ViewMouseDownEventHandler(object sender, _DAdrawEvents_ViewMouseDownEvent e);
+	public delegate void _DAdrawEvents_ViewMouseUpEventHandler(object sender, _DAdrawEvents_ViewMouseUpEvent e);
+	public delegate void _DAdrawEvents_ViewKeyUpEventHandler(object sender, _DAdrawEvents_ViewKeyUpEvent e);
+	public delegate void _DAdrawEvents_ViewKeyDownEventHandler(object sender, _DAdrawEvents_ViewKeyDownEvent e);
+	public delegate void _DAdrawEvents_MouseDownOverEventHandler(object sender, _DAdrawEvents_MouseDownOverEvent e);
 }

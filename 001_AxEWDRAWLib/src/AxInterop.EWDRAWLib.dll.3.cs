@@ -326,11 +326,10 @@ namespace AxEWDRAWLib {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void RaiseKeyDown(object sender, _DAdrawEvents_KeyDownEvent e) {
-            // KeyDown is dispatched through the IATR2Dm6y field, not a handler field named like
-            // the others; renaming one without the other would stop key-down events from reaching
-            // subscribers.
-            if ((this.IATR2Dm6y != null)) {
-                this.IATR2Dm6y(sender, e);
+            // KeyDown is dispatched through keyDownHandler, the field that KeyDownEvent keeps its
+            // handlers in.
+            if ((this.keyDownHandler != null)) {
+                this.keyDownHandler(sender, e);
             }
         }
         

@@ -31,6 +31,13 @@ namespace AxEWDRAWLib
 		private AxHost.ConnectionPointCookie connectionCookie;
 
 		/// <summary>
+		/// AxHost creates the control from the CLSID in the ClsidAttribute on this class.
+		/// </summary>
+		public AxEWdraw() : base("05870c58-4f79-46f1-ae70-bcebe4a53fe9")
+		{
+		}
+
+		/// <summary>
 		/// Event ClickEvent
 		/// </summary>
 		public event System.EventHandler ClickEvent
@@ -388,7 +395,7 @@ namespace AxEWDRAWLib
 			// pattern.
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(76), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(76), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The six ref values are written by the control. Read them only when the call returns
 			// true, because on false their contents depend on the control.
@@ -404,7 +411,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(110), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(110), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The size comes straight from the control. The wrapper neither caches nor validates
 			// it.
@@ -420,7 +427,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(152), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(152), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Only X and Y are passed, so the grid origin is set in the plane alone.
 			drawControl.SetGridOrgPt(orgX, orgY);
@@ -435,7 +442,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(180), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(180), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Two RGB triples are passed through unchanged. This wrapper does not check or clamp
 			// their range.
@@ -451,7 +458,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(208), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(208), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// x, y and z are inputs only. The results come back through ox, oy and oz.
 			drawControl.ConvertToGrid(x, y, z, ref ox, ref oy, ref oz);
@@ -466,7 +473,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(238), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(238), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The corners are forwarded exactly as given. The wrapper does not reorder minX and
 			// maxX or minY and maxY.
@@ -482,7 +489,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(260), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(260), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// cen is passed as an object and marshalled as a COM variant. Its shape is checked
 			// only by the control.
@@ -498,7 +505,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(276), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(276), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Nine ref values are written by the control: the origin, the dir vector and the xDir
 			// vector. Read them only when the call returns true.
@@ -514,7 +521,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(304), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(304), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The point and vector arguments are passed as variants with no shape check here. The
 			// result is whatever bool the control returns.
@@ -530,7 +537,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(348), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(348), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The flag is forwarded as given. The return value reports whether the control
 			// accepted it for this entity.
@@ -546,7 +553,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(380), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(380), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Each axis scale is passed separately. Zero or negative factors are not filtered
 			// here.
@@ -562,7 +569,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(422), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(422), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The flag is forwarded as given. The return value reports whether the control
 			// accepted it for this entity.
@@ -578,7 +585,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(458), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(458), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The query goes straight to the control, so an unknown entity id gets whatever answer
 			// the control gives.
@@ -594,7 +601,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(484), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(484), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			return drawControl.IsHaveTexture(ent);
 		}
@@ -608,7 +615,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(514), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(514), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The string is returned as the control gives it. This wrapper adds no null or empty
 			// handling.
@@ -624,7 +631,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(544), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(544), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// A toggle kept by the control. The wrapper stores no copy, so the current value
 			// cannot be read back from here.
@@ -640,7 +647,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(582), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(582), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// rad is forwarded without a range check.
 			drawControl.SetScrRadOfOsnap(rad);
@@ -655,7 +662,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(618), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(618), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Goes through the same created-control check as every other call.
 			drawControl.AboutBox();
@@ -670,7 +677,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(638), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(638), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Pair this with GetGroupAxis, whose result is only meaningful when that call returns
 			// true.
@@ -686,7 +693,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(672), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(672), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// A toggle kept by the control. The wrapper stores no copy.
 			drawControl.EnableGroupOsnapOnlyBnd(isOn);
@@ -701,7 +708,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(722), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(722), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// A toggle kept by the control. The wrapper stores no copy.
 			drawControl.EnableOutsideDragDrop(isOn);
@@ -716,7 +723,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(768), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(768), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The four plane arguments are passed as variants, including when isOn is false. Any
 			// checking is left to the control.
@@ -732,7 +739,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(814), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(814), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The path is forwarded unchanged. Relative paths resolve against the process's
 			// current directory, and the int result comes straight from the control.
@@ -748,7 +755,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(852), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(852), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Returns nothing, so this wrapper gives no sign of success or failure.
 			drawControl.ExpObjWithTexture(filename);
@@ -763,7 +770,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(890), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(890), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The path is forwarded unchanged, and the int result comes straight from the control.
 			return drawControl.ImpObjWithTexture(filename);
@@ -778,7 +785,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(928), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(928), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The filename is passed whether isOn is true or false.
 			drawControl.EnableEWDPass(isOn, filename);
@@ -793,7 +800,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(958), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(958), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// A toggle kept by the control. The wrapper stores no copy.
 			drawControl.EnableDisplayInsideMesh(isOn);
@@ -808,7 +815,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(1008), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1008), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// A toggle kept by the control. The wrapper stores no copy.
 			drawControl.UnLimitAbsorbHight(isOn);
@@ -823,7 +830,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(1048), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1048), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// pt is passed as a variant, and the control decides which face it selects.
 			return drawControl.TextureFaceOfSolid(ent, pt);
@@ -838,7 +845,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(1088), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1088), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// All six values are outputs. Any input values are overwritten by whatever the control
 			// writes.
@@ -854,7 +861,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(1110), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1110), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The control's result is cast to double here. That cast is the only conversion this
 			// wrapper performs.
@@ -870,7 +877,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(1136), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1136), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// pt is passed as a variant. The result reflects the control's own test for this
 			// entity.
@@ -886,7 +893,7 @@ namespace AxEWDRAWLib
 		{
 			if ((drawControl == null))
 			{
-				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.UIdgTd5Yc(1166), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1166), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// A toggle kept by the control. The wrapper stores no copy.
 			drawControl.LockPerspectiveMouseWheel(isLock);
