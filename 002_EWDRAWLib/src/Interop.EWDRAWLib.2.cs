@@ -3,7 +3,8 @@ namespace EWDRAWLib {
     internal sealed partial class _DAdrawEvents_EventProvider {
         /// <summary>
         /// Unadvises every sink helper still in the list and releases the connection point. A
-        /// connection point that is not a COM object has no runtime reference to release.
+        /// connection point that is not a COM object has no runtime reference to release. This is
+        /// the teardown that Dispose calls, not a destructor (so warning 0465 is off here).
         /// </summary>
         private void Finalize() {
             System.Threading.Monitor.Enter(this);
