@@ -102,6 +102,21 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void PictureCellGraphicsDrawIntoABlankBitmapOfThatWidthAndHeight()
+        {
+            FuPrint sheet = new FuPrint(new[] { 50 });
+            sheet.AddBmp(2, 1, 4, 1, new Bitmap(5, 5));
+            using (Graphics g = sheet.GetBmpGraphics(0, 60, 20))
+            {
+                g.Clear(Color.Red);
+            }
+            Assert.Equal(new Size(60, 20), sheet.BitmapItems.GetBlock(0).Image.Size);
+            Bitmap[] pages;
+            Render(sheet, out pages);
+            Assert.True(HasRed(pages[0]));
+        }
+
         /// <summary>Lays the sheet out as the preview does and returns the report's rows per page.</summary>
         private static int Render(FuPrint sheet, out Bitmap[] pages)
         {
@@ -128,7 +143,7 @@ namespace Tests
             return controller.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
         }
 
-        internal static bool HasRed(Bitmap page)
+        private static bool HasRed(Bitmap page)
         {
             for (int y = 0; y < page.Height; y += 2)
             {

@@ -195,24 +195,5 @@ namespace Tests
             Assert.Equal(pages, int.Parse(output.Split('\n').First(l => l.StartsWith("Pages:")).Substring(6).Trim()));
             Assert.Equal(pages, PageCount());
         }
-
-        [Fact]
-        public void PictureCellGraphicsDrawIntoABlankBitmapOfThatWidthAndHeight()
-        {
-            FuPrint sheet = new FuPrint(new[] { 50 });
-            sheet.AddBmp(2, 1, 4, 1, new Bitmap(5, 5));
-            using (Graphics g = sheet.GetBmpGraphics(0, 60, 20))
-            {
-                g.Clear(Color.Red);
-            }
-            Assert.Equal(new Size(60, 20), sheet.BitmapItems.GetBlock(0).Image.Size);
-            Bitmap[] pages;
-            using (frmReport other = new frmReport(sheet, "t"))
-            {
-                Ui.Call(other, "frmReport_Load", other, EventArgs.Empty);
-                pages = FPrintTests.Pages(other);
-            }
-            Assert.True(FPrintTests.HasRed(pages[0]));
-        }
     }
 }
