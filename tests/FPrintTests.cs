@@ -84,14 +84,10 @@ namespace Tests
         [Fact]
         public void PictureCrossingAPageEndStartsTheNextPageWhole()
         {
-            using (Bitmap red = new Bitmap(40, 40))
+            using (Bitmap red = Red(40, 40))
             {
-                using (Graphics g = Graphics.FromImage(red))
-                {
-                    g.Clear(Color.Red);
-                }
                 // The page length in rows is known only once the report has its font and page.
-                int lineCount = Render(new FuPrint(new[] { 50 }), out _);
+                int lineCount = Render(new FuPrint(new[] { 50 }), out _).LineCount;
                 FuPrint sheet = new FuPrint(new[] { 50 });
                 sheet.AddBmp(lineCount - 1, 1, lineCount + 4, 1, red);
                 Bitmap[] pages;
@@ -117,14 +113,34 @@ namespace Tests
             Assert.True(HasRed(pages[0]));
         }
 
-        /// <summary>Lays the sheet out as the preview does and returns the report's rows per page.</summary>
-        private static int Render(FuPrint sheet, out Bitmap[] pages)
+        [Fact]
+        public void PicturesKeepTheirShapeInsideTheirCells()
+        {
+            // A 3:1 picture in a tall cell and a 1:3 picture in a wide cell, so both branches run.
+            FuPrint sheet = new FuPrint(new[] { 30, 60 });
+            sheet.AddBmp(2, 1, 11, 1, Red(120, 40));
+            sheet.AddBmp(14, 2, 17, 2, Red(40, 120));
+            Bitmap[] pages;
+            Layout.PrintFont info = Render(sheet, out pages);
+            int split = sheet.GetRowEnd(12, info.LineHeight, info.Bottom);
+            Rectangle wide = RedBounds(pages[0], 0, split);
+            Rectangle tall = RedBounds(pages[0], split, pages[0].Height);
+            Assert.InRange(wide.Height, wide.Width / 3.0 - 1.5, wide.Width / 3.0 + 1.5);
+            Assert.InRange(tall.Width, tall.Height / 3.0 - 1.5, tall.Height / 3.0 + 1.5);
+            Assert.True(Rectangle.FromLTRB(sheet.GetColumnStart(1, info.Right), sheet.GetRowStart(2, info.LineHeight, info.Bottom),
+                sheet.GetColumnEnd(1, info.Right), sheet.GetRowEnd(11, info.LineHeight, info.Bottom)).Contains(wide), wide.ToString());
+            Assert.True(Rectangle.FromLTRB(sheet.GetColumnStart(2, info.Right), sheet.GetRowStart(14, info.LineHeight, info.Bottom),
+                sheet.GetColumnEnd(2, info.Right), sheet.GetRowEnd(17, info.LineHeight, info.Bottom)).Contains(tall), tall.ToString());
+        }
+
+        /// <summary>Lays the sheet out as the preview does and returns the report's font and print area.</summary>
+        private static Layout.PrintFont Render(FuPrint sheet, out Bitmap[] pages)
         {
             using (frmReport report = new frmReport(sheet, "t"))
             {
                 Ui.Call(report, "frmReport_Load", report, EventArgs.Empty);
                 pages = Pages(report);
-                return Ui.Field<Layout.PrintFont>(report, "info").LineCount;
+                return Ui.Field<Layout.PrintFont>(report, "info");
             }
         }
 
@@ -143,20 +159,37 @@ namespace Tests
             return controller.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
         }
 
+        private static Bitmap Red(int width, int height)
+        {
+            Bitmap red = new Bitmap(width, height);
+            using (Graphics g = Graphics.FromImage(red))
+            {
+                g.Clear(Color.Red);
+            }
+            return red;
+        }
+
         private static bool HasRed(Bitmap page)
         {
-            for (int y = 0; y < page.Height; y += 2)
+            return !RedBounds(page, 0, page.Height).IsEmpty;
+        }
+
+        /// <summary>The bounding box of the red pixels in the page's rows top to bottom - 1.</summary>
+        private static Rectangle RedBounds(Bitmap page, int top, int bottom)
+        {
+            Rectangle box = Rectangle.Empty;
+            for (int y = top; y < bottom; y++)
             {
-                for (int x = 0; x < page.Width; x += 2)
+                for (int x = 0; x < page.Width; x++)
                 {
                     Color c = page.GetPixel(x, y);
                     if (c.R > 200 && c.G < 60 && c.B < 60)
                     {
-                        return true;
+                        box = box.IsEmpty ? new Rectangle(x, y, 1, 1) : Rectangle.Union(box, new Rectangle(x, y, 1, 1));
                     }
                 }
             }
-            return false;
+            return box;
         }
     }
 }

@@ -239,9 +239,9 @@ namespace FPrint {
                 // Example: a 400 by 200 image in a 200 by 200 box gives scaleX 2, scaleY 1 and
                 // draws 200 by 100.
                 if (scaleX >= scaleY) {
-                    o.Graphics.DrawImage(str.Image, x1, ay1, w, w / scaleX);
+                    o.Graphics.DrawImage(str.Image, x1, ay1, w, str.Image.Height / scaleX);
                 } else {
-                    o.Graphics.DrawImage(str.Image, x1, ay1, h / scaleY, h);
+                    o.Graphics.DrawImage(str.Image, x1, ay1, str.Image.Width / scaleY, h);
                 }
                 objIndex++;
             }
