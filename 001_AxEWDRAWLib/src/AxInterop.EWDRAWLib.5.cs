@@ -212,10 +212,10 @@ namespace AxEWDRAWLib
 			System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void AfterInit() 
 		{
-			// The control's AfterInit notification is raised to the host as ViewChanged, with
-			// empty EventArgs, so form handlers for initialisation subscribe to ViewChanged.
+			// The control's AfterInit notification is raised to the host as AfterInit, with
+			// empty EventArgs.
 			System.EventArgs e = new System.EventArgs();
-			parent.RaiseViewChanged(parent, e);
+			parent.RaiseAfterInit(parent, e);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(

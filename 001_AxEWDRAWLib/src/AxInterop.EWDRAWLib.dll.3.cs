@@ -371,9 +371,7 @@ namespace AxEWDRAWLib {
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void RaiseViewChanged(object sender, System.EventArgs e) {
-            // RaiseViewChanged invokes afterInitHandler, so view-change events reach whatever is
-            // subscribed through that field; changing either name must keep them paired.
+        internal void RaiseAfterInit(object sender, System.EventArgs e) {
             if ((this.afterInitHandler != null)) {
                 this.afterInitHandler(sender, e);
             }
