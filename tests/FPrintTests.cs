@@ -95,6 +95,16 @@ namespace Tests
                 Assert.Equal(2, pages.Length);
                 Assert.False(HasRed(pages[0]));
                 Assert.True(HasRed(pages[1]));
+
+                // A crossing picture listed before one that fits and ends later, and before a
+                // second crossing picture that starts later, still starts the next page.
+                sheet = new FuPrint(new[] { 20, 20, 20 });
+                sheet.AddBmp(lineCount, 1, lineCount + 5, 1, red);
+                sheet.AddBmp(lineCount - 1, 2, lineCount + 1, 2, red);
+                sheet.AddBmp(lineCount + 1, 3, lineCount + 3, 3, red);
+                Render(sheet, out pages);
+                Assert.Equal(2, pages.Length);
+                Assert.True(HasRed(pages[1]));
             }
         }
 
@@ -154,7 +164,12 @@ namespace Tests
             PrintDocument document = Ui.Field<PrintDocument>(report, "printDocument1");
             PreviewPrintController controller = new PreviewPrintController();
             document.PrintController = controller;
+            // Paging that never ends stops after 50 pages instead of hanging the run.
+            int count = 0;
+            PrintPageEventHandler stop = (sender, e) => e.HasMorePages &= ++count < 50;
+            document.PrintPage += stop;
             document.Print();
+            document.PrintPage -= stop;
             Ui.Call(report, "initreport");
             return controller.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
         }

@@ -47,6 +47,8 @@ namespace FPrint
             frmReport frmReport = new frmReport(fuPrint, global::Localization.StringLookup.GetString(1182));
             // Modal: this handler does not return until the preview window is closed.
             frmReport.ShowDialog();
+            frmReport.Dispose();
+            bitmap.Dispose();
         }
 
         protected override void Dispose(bool disposing)

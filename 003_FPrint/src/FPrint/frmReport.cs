@@ -99,6 +99,7 @@ namespace FPrint {
                 System.Drawing.Font font0 = new System.Drawing.Font("宋体", 14);
                 w.Graphics.DrawString(docText, font0, System.Drawing.Brushes.Black,
                     info.Right + info.Left / 2 - w.Graphics.MeasureString(docText, font0).Width / 2, pageTop);
+                font0.Dispose();
                 }
             // Address must run first: it sets row1, row2 and bmpIndex, which every drawing step
             // below reads.
@@ -260,14 +261,15 @@ namespace FPrint {
                 // curPageH + LineCount. One that starts inside and runs past the end sets row2
                 // from its first row, so it moves whole to the next page. Example with only that
                 // picture: curPageH 1, LineCount 40, picture on rows 38 to 45 gives row1 1, row2
-                // 37, next page starting at 38.
+                // 37, next page starting at 38. With several such pictures the one that starts
+                // first sets row2, whatever the order of the list.
                 if (str.Left >= this.curPageH &&  str.Right <= this.curPageH + info.LineCount) {
                     ArrAddInt(ref bmpIndex, k);
-                    if (str.Right > mm1) {
+                    if (!xgfl && str.Right > mm1) {
                         mm1 = str.Right;
                     }
                 } else if (str.Left <= this.curPageH + info.LineCount &str.Right > this.curPageH + info.LineCount) {
-                    mm1 = str.Left;
+                    mm1 = xgfl ? System.Math.Min(mm1, str.Left) : str.Left;
                     xgfl = true;
                 }
             }
@@ -288,12 +290,12 @@ namespace FPrint {
             int x = this.printDocument1.DefaultPageSettings.PaperSize.Width - this.printDocument1 .DefaultPageSettings.Margins.Left - this.printDocument1.DefaultPageSettings.Margins.Right;
             int x1 = this.printDocument1.DefaultPageSettings.Margins.Left;
             int ay1 = this.printDocument1.DefaultPageSettings.Margins.Top;
-            // PaperSize is given upright, so width and height swap for landscape. The margins do
-            // not swap.
+            // PaperSize is given upright, so width and height swap for landscape. The margins
+            // belong to the turned page: left and right come off its width, top and bottom off
+            // its height.
             if (this.printDocument1.DefaultPageSettings.Landscape == true) {
-                int tmp = ay;
-                ay = x;
-                x = tmp;
+                ay = this.printDocument1.DefaultPageSettings.PaperSize.Width - this.printDocument1.DefaultPageSettings.Margins.Top - this.printDocument1.DefaultPageSettings.Margins.Bottom;
+                x = this.printDocument1.DefaultPageSettings.PaperSize.Height - this.printDocument1.DefaultPageSettings.Margins.Left - this.printDocument1.DefaultPageSettings.Margins.Right;
             }
             info.SetBounds(x, ay, x1, ay1);
         } 
