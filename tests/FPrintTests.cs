@@ -132,15 +132,15 @@ namespace Tests
             sheet.AddBmp(14, 2, 17, 2, Red(40, 120));
             Bitmap[] pages;
             Layout.PrintFont info = Render(sheet, out pages);
-            int split = sheet.GetRowEnd(12, info.LineHeight, info.Bottom);
+            int split = sheet.GetRowEnd(12, info.LineHeight, info.Top);
             Rectangle wide = RedBounds(pages[0], 0, split);
             Rectangle tall = RedBounds(pages[0], split, pages[0].Height);
             Assert.InRange(wide.Height, wide.Width / 3.0 - 1.5, wide.Width / 3.0 + 1.5);
             Assert.InRange(tall.Width, tall.Height / 3.0 - 1.5, tall.Height / 3.0 + 1.5);
-            Assert.True(Rectangle.FromLTRB(sheet.GetColumnStart(1, info.Right), sheet.GetRowStart(2, info.LineHeight, info.Bottom),
-                sheet.GetColumnEnd(1, info.Right), sheet.GetRowEnd(11, info.LineHeight, info.Bottom)).Contains(wide), wide.ToString());
-            Assert.True(Rectangle.FromLTRB(sheet.GetColumnStart(2, info.Right), sheet.GetRowStart(14, info.LineHeight, info.Bottom),
-                sheet.GetColumnEnd(2, info.Right), sheet.GetRowEnd(17, info.LineHeight, info.Bottom)).Contains(tall), tall.ToString());
+            Assert.True(Rectangle.FromLTRB(sheet.GetColumnStart(1, info.Left), sheet.GetRowStart(2, info.LineHeight, info.Top),
+                sheet.GetColumnEnd(1, info.Left), sheet.GetRowEnd(11, info.LineHeight, info.Top)).Contains(wide), wide.ToString());
+            Assert.True(Rectangle.FromLTRB(sheet.GetColumnStart(2, info.Left), sheet.GetRowStart(14, info.LineHeight, info.Top),
+                sheet.GetColumnEnd(2, info.Left), sheet.GetRowEnd(17, info.LineHeight, info.Top)).Contains(tall), tall.ToString());
         }
 
         /// <summary>Lays the sheet out as the preview does and returns the report's font and print area.</summary>

@@ -163,10 +163,10 @@ namespace Tests
             Ui.Field<PrintDocument>(report, "printDocument1").DefaultPageSettings.Landscape = true;
             Ui.Call(report, "initreport");
             Layout.PrintFont turned = Ui.Field<Layout.PrintFont>(report, "info");
-            Assert.True(upright.Top > upright.Left);
-            Assert.Equal(upright.Left, turned.Top);
-            Assert.Equal(upright.Top, turned.Left);
-            Assert.Equal(upright.Right, turned.Right);
+            Assert.True(upright.Height > upright.Width);
+            Assert.Equal(upright.Width, turned.Height);
+            Assert.Equal(upright.Height, turned.Width);
+            Assert.Equal(upright.Left, turned.Left);
         }
 
         [Fact]

@@ -10,9 +10,9 @@ namespace FPrint
 	/// </summary>
 	public class FuPrint
 	{	
-		ImageCollections.ImageBlockList sextelbmp;
-		TextCollections.TextEntryList sextelStr;
-		MergeCollections.MergeRangeList sextelmeger;
+		ImageCollections.ImageBlockList bitmapItems;
+		TextCollections.TextEntryList textItems;
+		MergeCollections.MergeRangeList mergeItems;
 
         int[] colWidth;
         int[] colWidthPos;
@@ -23,9 +23,9 @@ namespace FPrint
         #region " FuPrint 기본설정 "
         public FuPrint(int[] _colWidth)
 		{
-			sextelbmp = new ImageCollections.ImageBlockList();
-			sextelStr = new TextCollections.TextEntryList();
-			sextelmeger = new MergeCollections.MergeRangeList();
+			bitmapItems = new ImageCollections.ImageBlockList();
+			textItems = new TextCollections.TextEntryList();
+			mergeItems = new MergeCollections.MergeRangeList();
 
             // The array is kept by reference, but edges are computed only here, so changing it
             // later does not move them.
@@ -82,25 +82,25 @@ namespace FPrint
 			}
 		}
 
-		internal  MergeCollections.MergeRangeList sextelfpMerg
+		internal  MergeCollections.MergeRangeList MergeItems
 		{
 			get
 			{
-				return sextelmeger ;
+				return mergeItems ;
 			}
 		}
 		internal  ImageCollections.ImageBlockList BitmapItems
 		{
 			get
 			{
-				return sextelbmp ;
+				return bitmapItems ;
 			}
 		}
 		internal  TextCollections.TextEntryList TextItems
 		{
 			get
 			{
-				return sextelStr ;
+				return textItems ;
 			}
 		}
 
@@ -112,19 +112,19 @@ namespace FPrint
 		public void AddBmp(int _row1, int _col1, int _row2, int _col2, Bitmap _bmp)
 		{
 			ImageModel.ImageBlock q = new ImageModel.ImageBlock(_row1, _col1, _row2, _col2, _bmp);
-			sextelbmp.Add(q);
+			bitmapItems.Add(q);
 		}
 		
-		public void AddText(string _txt, int _row1, int _col1, int _row2, int _col2, string _vec)
+		public void AddText(string _txt, int _row1, int _col1, int _row2, int _col2, string _alignment)
 		{
-			TextModel.TextEntry q = new TextModel.TextEntry( _txt,  _row1,  _col1,  _row2,  _col2,  _vec);
-			sextelStr.Add(q);
+			TextModel.TextEntry q = new TextModel.TextEntry( _txt,  _row1,  _col1,  _row2,  _col2,  _alignment);
+			textItems.Add(q);
 		}
 
 		public void AddMeger(int _row1,int _col1,int _row2,int _col2)
 		{
 			MergeModel.MergeRange q = new MergeModel.MergeRange(_row1, _col1,_row2, _col2);
-			sextelmeger.Add(q);
+			mergeItems.Add(q);
 		}
 
 		#endregion
@@ -138,32 +138,32 @@ namespace FPrint
 		public void CalRowAndObj()
 		{
 			세로Line = 0;
-			int n = sextelbmp.Count;
+			int n = bitmapItems.Count;
 			for(int i = 0;i<n ;i++)
 			{			
-				if (sextelbmp.GetBlock(i).Right > 세로Line)
+				if (bitmapItems.GetBlock(i).Row2 > 세로Line)
 				{
-					세로Line = sextelbmp.GetBlock(i).Right;
+					세로Line = bitmapItems.GetBlock(i).Row2;
 				}
 			}
-			n = sextelStr.Count;
+			n = textItems.Count;
 			for(int i = 0;i<n ;i++)
 			{			
-				if (sextelStr.GetItem(i).Right > 세로Line)
+				if (textItems.GetItem(i).Row2 > 세로Line)
 				{
-					세로Line = sextelStr.GetItem(i).Right;
+					세로Line = textItems.GetItem(i).Row2;
 				}
 			}
-			n = sextelmeger.Count;
+			n = mergeItems.Count;
 			for(int i = 0;i<n ;i++)
 			{			
-				if (sextelmeger.GetRange(i).Right > 세로Line)
+				if (mergeItems.GetRange(i).Row2 > 세로Line)
 				{
-					세로Line = sextelmeger.GetRange(i).Right;
+					세로Line = mergeItems.GetRange(i).Row2;
 				}
 			}
 
-			셀개수 = sextelbmp.Count + sextelStr.Count + sextelmeger.Count;
+			셀개수 = bitmapItems.Count + textItems.Count + mergeItems.Count;
 		}
 
 		public int RowCount

@@ -98,7 +98,7 @@ namespace FPrint {
             if (pageIndex == 0) {
                 System.Drawing.Font font0 = new System.Drawing.Font("宋体", 14);
                 w.Graphics.DrawString(docText, font0, System.Drawing.Brushes.Black,
-                    info.Right + info.Left / 2 - w.Graphics.MeasureString(docText, font0).Width / 2, pageTop);
+                    info.Left + info.Width / 2 - w.Graphics.MeasureString(docText, font0).Width / 2, pageTop);
                 font0.Dispose();
                 }
             // Address must run first: it sets row1, row2 and bmpIndex, which every drawing step
@@ -117,10 +117,10 @@ namespace FPrint {
                 w.HasMorePages = false;
                 // On the last page, paint white from below the last data row to the bottom of the
                 // page area, hiding the empty ruled lines there.
-                int x1 = print0.GetColumnStart(1, info.Right) - 1;
-                int x2 = print0.GetColumnEnd(print0.ColCount, info.Right) + 1;
-                int y1 = print0.GetRowEnd(print0.RowCount - row1 + 1, info.LineHeight, info.Bottom) + 1;
-                int y2 = print0.GetRowEnd(info.LineCount + 1, info.LineHeight, info.Bottom) + 2;
+                int x1 = print0.GetColumnStart(1, info.Left) - 1;
+                int x2 = print0.GetColumnEnd(print0.ColCount, info.Left) + 1;
+                int y1 = print0.GetRowEnd(print0.RowCount - row1 + 1, info.LineHeight, info.Top) + 1;
+                int y2 = print0.GetRowEnd(info.LineCount + 1, info.LineHeight, info.Top) + 2;
                 w.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, y1, x2 - x1, y2 - y1);
                 // Lays all pages out in the preview and shows the page count.
                 this.printPreviewControl1.Rows = pageIndex;
@@ -131,56 +131,54 @@ namespace FPrint {
             w.Graphics.DrawString("第" + pageIndex.ToString() + "页",
                 info.Font,
                 System.Drawing.Brushes.Black,
-                ((info.Left / 2) + info.Right) - 5,
-                (info.Top + info.Bottom) + info.Font.Height);
+                ((info.Width / 2) + info.Left) - 5,
+                (info.Height + info.Top) + info.Font.Height);
         }
         #endregion
         #region 绘制表格线及表头线
         void DrawGridLines(System.Drawing.Printing.PrintPageEventArgs o) {
             int x1, ay, ay1;
             int rw = row2 - row1 + 1;
-            x1 = print0.GetRowStart(1, info.LineHeight, info.Bottom);
-            ay1 = print0.GetRowEnd(rw, info.LineHeight, info.Bottom);
+            x1 = print0.GetRowStart(1, info.LineHeight, info.Top);
+            ay1 = print0.GetRowEnd(rw, info.LineHeight, info.Top);
             // ColCount + 1 vertical lines bound ColCount columns. Below, rw + 1 horizontal lines
             // bound rw rows.
             for (int i = 0; i <= print0.ColCount; i++) {
-                int x3 = print0.GetColumnStart(i + 1, info.Right);
+                int x3 = print0.GetColumnStart(i + 1, info.Left);
                 o.Graphics.DrawLine(info.Pen, x3, x1, x3, ay1);
             }
 
-            x1 = print0.GetColumnStart(1, info.Right);
-            ay = print0.GetColumnEnd(print0.ColCount, info.Right);
+            x1 = print0.GetColumnStart(1, info.Left);
+            ay = print0.GetColumnEnd(print0.ColCount, info.Left);
             for (int j = 0; j <= rw; j++) {
-                int x3 = print0.GetRowStart(j + 1, info.LineHeight, info.Bottom);
+                int x3 = print0.GetRowStart(j + 1, info.LineHeight, info.Top);
                 o.Graphics.DrawLine(info.Pen, x1, x3, ay, x3);
             }
         } 
         #endregion
         #region 绘制String
         void DrawTexts(System.Drawing.Printing.PrintPageEventArgs o) {
-            int x1, x2, ay;
+            int x1, x2, y;
             int iCount = print0.TextItems.Count;
             for (int i = 0; i < iCount; i++) {
-                TextModel.TextEntry str = print0.TextItems.GetItem(i);
-                // Here Left and Right hold the first and last row, Top and Bottom the first and
-                // last column, and Color the alignment. Only entries wholly within row1 to row2
-                // are drawn.
-                if (str.Left >= row1 & str.Right <= row2) {
-                    x1 = print0.GetColumnStart(str.Top, info.Right);
-                    x2 = print0.GetColumnEnd(str.Bottom, info.Right);
-                    ay = print0.GetRowStart((str.Left - row1) + 1, info.LineHeight, info.Bottom);
-                    switch (str.Color) {
+                TextModel.TextEntry entry = print0.TextItems.GetItem(i);
+                // Only entries wholly within row1 to row2 are drawn.
+                if (entry.Row1 >= row1 & entry.Row2 <= row2) {
+                    x1 = print0.GetColumnStart(entry.Col1, info.Left);
+                    x2 = print0.GetColumnEnd(entry.Col2, info.Left);
+                    y = print0.GetRowStart((entry.Row1 - row1) + 1, info.LineHeight, info.Top);
+                    switch (entry.Alignment) {
                         case "前对齐":
-                            o.Graphics.DrawString(str.Text, info.Font, System.Drawing.Brushes.Black, x1, ay + 2);
+                            o.Graphics.DrawString(entry.Text, info.Font, System.Drawing.Brushes.Black, x1, y + 2);
                             break;
                         case "居中":
                             // Example: x1 100, x2 300, text width 50 gives 175.
-                            x1 = System.Convert.ToInt32((x1 + x2) / 2 - o.Graphics.MeasureString(str.Text, info.Font).Width / 2);
-                            o.Graphics.DrawString(str.Text, info.Font, System.Drawing.Brushes.Black, x1, ay + 2);
+                            x1 = System.Convert.ToInt32((x1 + x2) / 2 - o.Graphics.MeasureString(entry.Text, info.Font).Width / 2);
+                            o.Graphics.DrawString(entry.Text, info.Font, System.Drawing.Brushes.Black, x1, y + 2);
                             break;
                         case "后对齐":
-                            x1 = System.Convert.ToInt32(x2 - o.Graphics.MeasureString(str.Text, info.Font).Width - 2);
-                            o.Graphics.DrawString(str.Text, info.Font, System.Drawing.Brushes.Black, x1, ay + 2);
+                            x1 = System.Convert.ToInt32(x2 - o.Graphics.MeasureString(entry.Text, info.Font).Width - 2);
+                            o.Graphics.DrawString(entry.Text, info.Font, System.Drawing.Brushes.Black, x1, y + 2);
                             break;
                     }
                     // Counted even when Color matches no case and nothing is drawn.
@@ -191,19 +189,19 @@ namespace FPrint {
         #endregion
         #region 绘制片区,让片区变白
         void ClearMergeRanges(System.Drawing.Printing.PrintPageEventArgs o) {
-            int x1, x2, ay2, ay1;
-            int iCount = print0.sextelfpMerg.Count;
+            int x1, x2, y2, y1;
+            int iCount = print0.MergeItems.Count;
             for (int i = 0; i < iCount; i++) {
-                MergeModel.MergeRange str = print0.sextelfpMerg.GetRange(i);
-                if (str.Left >= row1 & str.Right <= row2) {
+                MergeModel.MergeRange range = print0.MergeItems.GetRange(i);
+                if (range.Row1 >= row1 & range.Row2 <= row2) {
                     // The one-unit insets keep the surrounding grid lines visible.
-                    x1 = print0.GetColumnStart(str.Top, info.Right) + 1;
-                    x2 = print0.GetColumnEnd(str.Bottom, info.Right) - 1;
-                    int r1 = str.Left - row1 + 1;
-                    ay1 = print0.GetRowStart(r1, info.LineHeight, info.Bottom) + 1;
-                    r1 = str.Right - row1 + 1;
-                    ay2 = print0.GetRowEnd(r1, info.LineHeight, info.Bottom) - 1;
-                    o.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, ay1, x2 - x1, ay2 - ay1);
+                    x1 = print0.GetColumnStart(range.Col1, info.Left) + 1;
+                    x2 = print0.GetColumnEnd(range.Col2, info.Left) - 1;
+                    int r1 = range.Row1 - row1 + 1;
+                    y1 = print0.GetRowStart(r1, info.LineHeight, info.Top) + 1;
+                    r1 = range.Row2 - row1 + 1;
+                    y2 = print0.GetRowEnd(r1, info.LineHeight, info.Top) - 1;
+                    o.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, y1, x2 - x1, y2 - y1);
                     objIndex++;
                 }
             }
@@ -211,8 +209,8 @@ namespace FPrint {
         #endregion
         #region 计算片区大小
         public void CalculateBitmapSize(ref int _w, ref int _h, int _row1, int _col1, int _row2, int _col2, int _rowH) {
-            int x1 = print0.GetColumnStart(_col1, info.Right) + 1;
-            int x2 = print0.GetColumnEnd(_col2, info.Right) - 1;
+            int x1 = print0.GetColumnStart(_col1, info.Left) + 1;
+            int x2 = print0.GetColumnEnd(_col2, info.Left) - 1;
             _w = x2 - x1;
             // Height is rows times row height, with no inset. Example: rows 3 to 5 at 20 gives 60.
             _h = (_row2 - _row1 + 1) * _rowH;
@@ -220,29 +218,29 @@ namespace FPrint {
         #endregion
         #region 绘制片区
         void DrawBitmaps(System.Drawing.Printing.PrintPageEventArgs o) {
-            int x1, x2, ay1, ay2, r1;
+            int x1, x2, y1, y2, r1;
             int iCount = bmpIndex.Length;
             float w, h, scaleX, scaleY;
             for (int i = 0; i < iCount; i++) {
-                ImageModel.ImageBlock str = print0.BitmapItems.GetBlock(bmpIndex[i]);
-                x1 = print0.GetColumnStart(str.Top, info.Right) + 1;
-                x2 = print0.GetColumnEnd(str.Bottom, info.Right) - 1;
-                r1 = str.Left - row1 + 1;
-                ay1 = print0.GetRowStart(r1, info.LineHeight, info.Bottom) + 1;
-                r1 = str.Right - row1 + 1;
-                ay2 = print0.GetRowEnd(r1, info.LineHeight, info.Bottom) - 1;
+                ImageModel.ImageBlock block = print0.BitmapItems.GetBlock(bmpIndex[i]);
+                x1 = print0.GetColumnStart(block.Col1, info.Left) + 1;
+                x2 = print0.GetColumnEnd(block.Col2, info.Left) - 1;
+                r1 = block.Row1 - row1 + 1;
+                y1 = print0.GetRowStart(r1, info.LineHeight, info.Top) + 1;
+                r1 = block.Row2 - row1 + 1;
+                y2 = print0.GetRowEnd(r1, info.LineHeight, info.Top) - 1;
                 w = x2 - x1;
-                h = ay2 - ay1;
-                o.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, ay1, w, h);
-                scaleX = str.Image.Width / w;
-                scaleY = str.Image.Height / h;
+                h = y2 - y1;
+                o.Graphics.FillRectangle(System.Drawing.Brushes.White, x1, y1, w, h);
+                scaleX = block.Image.Width / w;
+                scaleY = block.Image.Height / h;
                 // Scale by the larger ratio so the picture fits the box with its aspect kept.
                 // Example: a 400 by 200 image in a 200 by 200 box gives scaleX 2, scaleY 1 and
                 // draws 200 by 100.
                 if (scaleX >= scaleY) {
-                    o.Graphics.DrawImage(str.Image, x1, ay1, w, str.Image.Height / scaleX);
+                    o.Graphics.DrawImage(block.Image, x1, y1, w, block.Image.Height / scaleX);
                 } else {
-                    o.Graphics.DrawImage(str.Image, x1, ay1, str.Image.Width / scaleY, h);
+                    o.Graphics.DrawImage(block.Image, x1, y1, block.Image.Width / scaleY, h);
                 }
                 objIndex++;
             }
@@ -251,31 +249,31 @@ namespace FPrint {
 
         #region 计算当前区域
         private void Address() {
-            int part1 = print0.BitmapItems.Count;
-            int mm1 =0;
+            int iCount = print0.BitmapItems.Count;
+            int breakRow =0;
             this.bmpIndex = new int[0];
-            bool xgfl = false;
-            for (int k = 0; k < part1; k++) {
-                ImageModel.ImageBlock str = print0.BitmapItems.GetBlock(k);
+            bool crossing = false;
+            for (int k = 0; k < iCount; k++) {
+                ImageModel.ImageBlock block = print0.BitmapItems.GetBlock(k);
                 // A picture is taken for this page only if its rows lie wholly within curPageH to
                 // curPageH + LineCount. One that starts inside and runs past the end sets row2
                 // from its first row, so it moves whole to the next page. Example with only that
                 // picture: curPageH 1, LineCount 40, picture on rows 38 to 45 gives row1 1, row2
                 // 37, next page starting at 38. With several such pictures the one that starts
                 // first sets row2, whatever the order of the list.
-                if (str.Left >= this.curPageH &&  str.Right <= this.curPageH + info.LineCount) {
+                if (block.Row1 >= this.curPageH &&  block.Row2 <= this.curPageH + info.LineCount) {
                     ArrAddInt(ref bmpIndex, k);
-                    if (!xgfl && str.Right > mm1) {
-                        mm1 = str.Right;
+                    if (!crossing && block.Row2 > breakRow) {
+                        breakRow = block.Row2;
                     }
-                } else if (str.Left <= this.curPageH + info.LineCount &str.Right > this.curPageH + info.LineCount) {
-                    mm1 = xgfl ? System.Math.Min(mm1, str.Left) : str.Left;
-                    xgfl = true;
+                } else if (block.Row1 <= this.curPageH + info.LineCount &block.Row2 > this.curPageH + info.LineCount) {
+                    breakRow = crossing ? System.Math.Min(breakRow, block.Row1) : block.Row1;
+                    crossing = true;
                 }
             }
-            if (xgfl == true) {
+            if (crossing == true) {
                 row1 = this.curPageH;
-                row2 = mm1 - 1;
+                row2 = breakRow - 1;
                 this.curPageH = row2 + 1;
             } else {
                 row1 = this.curPageH;
@@ -286,18 +284,18 @@ namespace FPrint {
         #endregion
         #region 计算页的大小
         void CalPageSize() {
-            int ay = this.printDocument1 .DefaultPageSettings.PaperSize.Height - this.printDocument1.DefaultPageSettings.Margins.Top - this.printDocument1.DefaultPageSettings.Margins.Bottom;
-            int x = this.printDocument1.DefaultPageSettings.PaperSize.Width - this.printDocument1 .DefaultPageSettings.Margins.Left - this.printDocument1.DefaultPageSettings.Margins.Right;
-            int x1 = this.printDocument1.DefaultPageSettings.Margins.Left;
-            int ay1 = this.printDocument1.DefaultPageSettings.Margins.Top;
+            int height = this.printDocument1 .DefaultPageSettings.PaperSize.Height - this.printDocument1.DefaultPageSettings.Margins.Top - this.printDocument1.DefaultPageSettings.Margins.Bottom;
+            int width = this.printDocument1.DefaultPageSettings.PaperSize.Width - this.printDocument1 .DefaultPageSettings.Margins.Left - this.printDocument1.DefaultPageSettings.Margins.Right;
+            int left = this.printDocument1.DefaultPageSettings.Margins.Left;
+            int top = this.printDocument1.DefaultPageSettings.Margins.Top;
             // PaperSize is given upright, so width and height swap for landscape. The margins
             // belong to the turned page: left and right come off its width, top and bottom off
             // its height.
             if (this.printDocument1.DefaultPageSettings.Landscape == true) {
-                ay = this.printDocument1.DefaultPageSettings.PaperSize.Width - this.printDocument1.DefaultPageSettings.Margins.Top - this.printDocument1.DefaultPageSettings.Margins.Bottom;
-                x = this.printDocument1.DefaultPageSettings.PaperSize.Height - this.printDocument1.DefaultPageSettings.Margins.Left - this.printDocument1.DefaultPageSettings.Margins.Right;
+                height = this.printDocument1.DefaultPageSettings.PaperSize.Width - this.printDocument1.DefaultPageSettings.Margins.Top - this.printDocument1.DefaultPageSettings.Margins.Bottom;
+                width = this.printDocument1.DefaultPageSettings.PaperSize.Height - this.printDocument1.DefaultPageSettings.Margins.Left - this.printDocument1.DefaultPageSettings.Margins.Right;
             }
-            info.SetBounds(x, ay, x1, ay1);
+            info.SetBounds(width, height, left, top);
         } 
         #endregion
 

@@ -8,7 +8,7 @@ namespace Layout {
     class PrintFont {
 		Font font;
 		Pen pen;
-        int lineHeight, left, top, right, bottom, lineCount;
+        int lineHeight, width, height, left, top, lineCount;
 
         /// <summary>
         /// _size is in points, the default unit of this Font constructor.
@@ -39,14 +39,30 @@ namespace Layout {
         /// <summary>
         /// Overwrites LineCount too, so set LineCount after this call if another value is wanted.
         /// </summary>
-        public void SetBounds(int _left, int _top, int _right, int _bottom) {
+        public void SetBounds(int _width, int _height, int _left, int _top) {
+            width = _width;
+            height = _height;
             left = _left;
             top = _top;
-            right = _right;
-            bottom = _bottom;
-            lineCount = System.Convert.ToInt32(_top / lineHeight);
+            lineCount = _height / lineHeight;
         }
 
+        public int Width {
+            get {
+                return width;
+            }
+            set {
+                width = value;
+            }
+        }
+        public int Height {
+            get {
+                return height;
+            }
+            set {
+                height = value;
+            }
+        }
         public int Left {
             get {
                 return left;
@@ -61,22 +77,6 @@ namespace Layout {
             }
             set {
                 top = value;
-            }
-        }
-        public int Right {
-            get {
-                return right;
-            }
-            set {
-                right = value;
-            }
-        }
-        public int Bottom {
-            get {
-                return bottom;
-            }
-            set {
-                bottom = value;
             }
         }
 

@@ -5,48 +5,48 @@ namespace MergeModel
     /// </summary>
     internal class MergeRange
     {
-        private int top;
+        private int col1;
 
-        private int bottom;
+        private int col2;
 
-        private int left;
+        private int row1;
 
-        private int right;
+        private int row2;
 
         /// <summary>
-        /// The arguments run left, top, right, bottom. Nothing checks that left &lt;= right or top
-        /// &lt;= bottom.
+        /// The arguments run row1, col1, row2, col2. Nothing checks that row1 &lt;= row2 or col1
+        /// &lt;= col2.
         /// </summary>
-        public MergeRange(int left, int top, int right, int bottom)
+        public MergeRange(int row1, int col1, int row2, int col2)
         {
-            this.top = top;
-            this.left = left;
-            this.bottom = bottom;
-            this.right = right;
+            this.col1 = col1;
+            this.row1 = row1;
+            this.col2 = col2;
+            this.row2 = row2;
         }
 
-        public int Top
+        public int Col1
         {
-            get { return this.top; }
-            set { this.top = value; }
+            get { return this.col1; }
+            set { this.col1 = value; }
         }
 
-        public int Bottom
+        public int Col2
         {
-            get { return this.bottom; }
-            set { this.bottom = value; }
+            get { return this.col2; }
+            set { this.col2 = value; }
         }
 
-        public int Left
+        public int Row1
         {
-            get { return this.left; }
-            set { this.left = value; }
+            get { return this.row1; }
+            set { this.row1 = value; }
         }
 
-        public int Right
+        public int Row2
         {
-            get { return this.right; }
-            set { this.right = value; }
+            get { return this.row2; }
+            set { this.row2 = value; }
         }
     }
 }

@@ -7,34 +7,34 @@ namespace TextModel
     {
         private string text;
 
-        private int left;
+        private int row1;
 
-        private int top;
+        private int col1;
 
-        private int right;
+        private int row2;
 
-        private int bottom;
+        private int col2;
 
-        private string color;
+        private string alignment;
 
         /// <summary>
-        /// The arguments run left, top, right, bottom. The edges are stored without any check, and
+        /// The arguments run row1, col1, row2, col2. The edges are stored without any check, and
         /// the colour is not parsed here.
         /// </summary>
-        public TextEntry(string text, int left, int top, int right, int bottom, string color)
+        public TextEntry(string text, int row1, int col1, int row2, int col2, string alignment)
         {
             this.text = text;
-            this.left = left;
-            this.top = top;
-            this.right = right;
-            this.bottom = bottom;
-            this.color = color;
+            this.row1 = row1;
+            this.col1 = col1;
+            this.row2 = row2;
+            this.col2 = col2;
+            this.alignment = alignment;
         }
 
-        public string Color
+        public string Alignment
         {
-            get { return this.color; }
-            set { this.color = value; }
+            get { return this.alignment; }
+            set { this.alignment = value; }
         }
 
         public string Text
@@ -43,28 +43,28 @@ namespace TextModel
             set { this.text = value; }
         }
 
-        public int Left
+        public int Row1
         {
-            get { return this.left; }
-            set { this.left = value; }
+            get { return this.row1; }
+            set { this.row1 = value; }
         }
 
-        public int Right
+        public int Row2
         {
-            get { return this.right; }
-            set { this.right = value; }
+            get { return this.row2; }
+            set { this.row2 = value; }
         }
 
-        public int Top
+        public int Col1
         {
-            get { return this.top; }
-            set { this.top = value; }
+            get { return this.col1; }
+            set { this.col1 = value; }
         }
 
-        public int Bottom
+        public int Col2
         {
-            get { return this.bottom; }
-            set { this.bottom = value; }
+            get { return this.col2; }
+            set { this.col2 = value; }
         }
     }
 }
