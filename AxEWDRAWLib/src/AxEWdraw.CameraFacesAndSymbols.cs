@@ -339,7 +339,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(12058), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             double b;
-            b = ((double)(this.drawControl.ProjectPointDistance(pnt1, pnt2, midpt1, midpt2, isWidth)));
+            b = this.drawControl.ProjectPointDistance(pnt1, pnt2, midpt1, midpt2, isWidth);
             return b;
         }
         

@@ -163,7 +163,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLinePoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetLinePoint(ent, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz)));
+            bool retVal = this.drawControl.GetLinePoint(ent, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz);
             return retVal;
         }
         
@@ -178,7 +178,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPolyLineSegment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetPolyLineSegment(ent, index, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz, ref isArc)));
+            bool retVal = this.drawControl.GetPolyLineSegment(ent, index, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz, ref isArc);
             return retVal;
         }
         
@@ -209,7 +209,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNearestSegment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetNearestSegment(ent, inX, inY, inZ, ref index)));
+            bool retVal = this.drawControl.GetNearestSegment(ent, inX, inY, inZ, ref index);
             return retVal;
         }
         
@@ -220,7 +220,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("PointDistance", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.drawControl.PointDistance(spX, spY, spZ, epX, epY, epZ)));
+            double retVal = this.drawControl.PointDistance(spX, spY, spZ, epX, epY, epZ);
             return retVal;
         }
         
@@ -261,7 +261,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTriangle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetTriangle(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3)));
+            bool retVal = this.drawControl.GetTriangle(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3);
             return retVal;
         }
         
@@ -282,7 +282,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("Explode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.Explode(iD)));
+            bool retVal = this.drawControl.Explode(iD);
             return retVal;
         }
         
@@ -312,7 +312,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCornerOfFillet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetCornerOfFillet(index, ref p1x, ref p1y, ref p1z, ref p2x, ref p2y, ref p2z, ref p3x, ref p3y, ref p3z)));
+            bool retVal = this.drawControl.GetCornerOfFillet(index, ref p1x, ref p1y, ref p1z, ref p2x, ref p2y, ref p2z, ref p3x, ref p3y, ref p3z);
             return retVal;
         }
         
@@ -348,7 +348,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCornerDirection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetCornerDirection(index, ref vx, ref vy, ref vz)));
+            bool retVal = this.drawControl.GetCornerDirection(index, ref vx, ref vy, ref vz);
             return retVal;
         }
         
@@ -374,7 +374,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetEntityUserData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.SetEntityUserData(iD, data)));
+            bool retVal = this.drawControl.SetEntityUserData(iD, data);
             return retVal;
         }
         
@@ -385,9 +385,8 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetEntityUserData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Whatever drawControl returns is cast to string. A null comes back to the caller as
-            // null.
-            string retVal = ((string)(this.drawControl.GetEntityUserData(iD)));
+            // A null comes back to the caller as null.
+            string retVal = this.drawControl.GetEntityUserData(iD);
             return retVal;
         }
         
@@ -398,7 +397,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNearestPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetNearestPoint(ent, inX, inY, inZ, ref outX, ref outY, ref outZ)));
+            bool retVal = this.drawControl.GetNearestPoint(ent, inX, inY, inZ, ref outX, ref outY, ref outZ);
             return retVal;
         }
         
@@ -413,7 +412,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("BreakEntity", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.BreakEntity(ent, pnt1, pnt2, ref outent1, ref outent2)));
+            bool retVal = this.drawControl.BreakEntity(ent, pnt1, pnt2, ref outent1, ref outent2);
             return retVal;
         }
         
@@ -428,7 +427,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("Extend", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.Extend(boundary, ent, pnt)));
+            bool retVal = this.drawControl.Extend(boundary, ent, pnt);
             return retVal;
         }
         
@@ -454,7 +453,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("ABCD", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.ABCD(ent1, ent2, pnt1, pnt2)));
+            bool retVal = this.drawControl.ABCD(ent1, ent2, pnt1, pnt2);
             return retVal;
         }
         
@@ -500,7 +499,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("Stretch", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.Stretch(ent, corner1, corner2, from, to)));
+            bool retVal = this.drawControl.Stretch(ent, corner1, corner2, from, to);
             return retVal;
         }
         
@@ -527,7 +526,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("WBlock", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.WBlock(name, basept)));
+            bool retVal = this.drawControl.WBlock(name, basept);
             return retVal;
         }
         
@@ -542,7 +541,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddEntToBlockBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.AddEntToBlockBuffer(ent)));
+            bool retVal = this.drawControl.AddEntToBlockBuffer(ent);
             return retVal;
         }
         
@@ -563,7 +562,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPreviewBMP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.GetPreviewBMP(filename, imagefile)));
+            bool retVal = this.drawControl.GetPreviewBMP(filename, imagefile);
             return retVal;
         }
         
@@ -574,7 +573,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("ChangePrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.ChangePrinter()));
+            bool retVal = this.drawControl.ChangePrinter();
             return retVal;
         }
         
@@ -589,7 +588,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetPrintScale", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.SetPrintScale(printunit, drawunit, printunittype, isScaletoFit)));
+            bool retVal = this.drawControl.SetPrintScale(printunit, drawunit, printunittype, isScaletoFit);
             return retVal;
         }
         
@@ -603,7 +602,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetPrintOffset", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = ((bool)(this.drawControl.SetPrintOffset(offX, offY, offsetunittype)));
+            bool retVal = this.drawControl.SetPrintOffset(offX, offY, offsetunittype);
             return retVal;
         }
         

@@ -587,9 +587,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalVectorAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The component's result is cast to double before it is returned. If the interop
-            // signature ever returns a different type, this cast is where the conversion happens.
-            double returnValue = ((double)(drawControl.CalVectorAngle(dir1, dir2, ydir, xDir)));
+            double returnValue = drawControl.CalVectorAngle(dir1, dir2, ydir, xDir);
             return returnValue;
         }
         

@@ -49,9 +49,8 @@ namespace AxEWDRAWLib
             if ((this.drawControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewZSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast only makes the COM return type explicit. It does not convert units or
-            // change the value.
-            double returnValue = ((double)(this.drawControl.GetViewZSize()));
+            // The value comes back unconverted, in the control's own units.
+            double returnValue = this.drawControl.GetViewZSize();
             return returnValue;
         }
         
@@ -126,9 +125,8 @@ namespace AxEWDRAWLib
             if ((this.drawControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetResultValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast only makes the COM return type explicit. The value is whatever the control
-            // stored for this index.
-            double returnValue = ((double)(this.drawControl.GetResultValue(vIndex)));
+            // The value is whatever the control stored for this index.
+            double returnValue = this.drawControl.GetResultValue(vIndex);
             return returnValue;
         }
         

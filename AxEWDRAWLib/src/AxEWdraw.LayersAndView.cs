@@ -68,8 +68,7 @@ namespace AxEWDRAWLib
             if ((this.drawControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLayerLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The component's value is cast to double so callers always receive a plain double.
-            double retVal = ((double)(this.drawControl.GetLayerLineWidth(layerName)));
+            double retVal = this.drawControl.GetLayerLineWidth(layerName);
             return retVal;
         }
         
@@ -105,9 +104,8 @@ namespace AxEWDRAWLib
             if ((this.drawControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTransparency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // This uses the same double cast as GetLayerLineWidth. The iD must be an entity id,
-            // for example from GetEntID.
-            double retVal = ((double)(this.drawControl.GetTransparency(iD)));
+            // The iD must be an entity id, for example from GetEntID.
+            double retVal = this.drawControl.GetTransparency(iD);
             return retVal;
         }
         
@@ -359,9 +357,9 @@ namespace AxEWDRAWLib
             if ((this.drawControl == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The iD must be an entity id. The result is cast to double, and its meaning for kinds
-            // that have no length is set by the component.
-            double retVal = ((double)(this.drawControl.GetEntLength(iD)));
+            // The iD must be an entity id. The result's meaning for kinds that have no length is
+            // set by the component.
+            double retVal = this.drawControl.GetEntLength(iD);
             return retVal;
         }
         
@@ -371,7 +369,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This follows the same pattern as GetEntLength, with area in place of length.
-            double retVal = ((double)(this.drawControl.GetEntArea(iD)));
+            double retVal = this.drawControl.GetEntArea(iD);
             return retVal;
         }
         
@@ -381,7 +379,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This follows the same pattern as GetEntLength, with volume in place of length.
-            double retVal = ((double)(this.drawControl.GetEntVolume(iD)));
+            double retVal = this.drawControl.GetEntVolume(iD);
             return retVal;
         }
         

@@ -9,9 +9,8 @@ namespace AxEWDRAWLib {
         public virtual void SetKeepTex(short type) {
             // When drawControl is null the call fails here with InvalidActiveXStateException,
             // marked as a method invoke, instead of failing with a NullReferenceException further
-            // in. Every member repeats this guard. The cast to object makes the test a plain
-            // reference comparison, so no == operator on the control's type can change the result.
-            if ((object)drawControl == null) {
+            // in. Every member repeats this guard.
+            if (drawControl == null) {
                 // The number only picks the message text from the table. MethodInvoke tells the
                 // exception this was a method call, not a property get or set.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(2912), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
@@ -22,7 +21,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SaveBMPWithRatio(string file, int width, short cIndex) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(2936), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // file, width and cIndex go through with no checks. A null or empty path or a zero or
@@ -33,7 +32,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void StoreView() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(2972), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The wrapper holds no view state of its own. Whatever StoreView records lives in the
@@ -43,7 +42,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void RestoreView() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(2994), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.RestoreView();
@@ -51,7 +50,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void DisableLenDimArrow(int mode) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3020), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.DisableLenDimArrow(mode);
@@ -59,18 +58,16 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual double GetDimTxt() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3060), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast fixes the return type as double whatever the interface member
-            // declares.
-            double b = (double)drawControl.GetDimTxt();
+            double b = drawControl.GetDimTxt();
             return b;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void SetSolidLineWidth(int width) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3082), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.SetSolidLineWidth(width);
@@ -78,7 +75,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool Ax3Trasf(int ent, object origin1, object dir1, object origin2, object dir2, object xdir2) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3120), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The object arguments go to the control exactly as given. Their shape and length are
@@ -90,7 +87,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool Ax3Trasf2(int ent, object origin1, object dir1, object xdir1, object origin2, object dir2, object xdir2) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3140), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This differs from Ax3Trasf only by xdir1 in fourth place. All seven arguments are
@@ -102,7 +99,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string GetDimPrePost() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3162), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             string b = drawControl.GetDimPrePost();
@@ -111,7 +108,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string GetDimSufPost() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3192), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             string b = drawControl.GetDimSufPost();
@@ -120,7 +117,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetSolidBnd(int ent, ref double minX, ref double minY, ref double minZ, ref double maxX, ref double maxY, ref double maxZ) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3222), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The six ref doubles come back in the same min-then-max order that IsIntersectAABBs
@@ -133,7 +130,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool IsIntersectAABBs(double minx1, double miny1, double minz1, double maxx1, double maxy1, double maxz1, double minx2, double miny2, double minz2, double maxx2, double maxy2, double maxz2) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3248), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This takes twelve positional doubles: the first box, then the second, each as min x,
@@ -146,7 +143,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetVecByPtOfWire(int ent, object pnt, ref double vx, ref double vy, ref double vz) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3284), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // pnt is passed as an object without checks. vx, vy and vz are written only by the
@@ -157,7 +154,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void SetISOLineMode(int mode) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3320), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.SetISOLineMode(mode);
@@ -165,7 +162,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void GetPointByLength(int ent, double u, ref double x, ref double y, ref double z) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3352), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Unlike the other point queries this returns no success flag. x, y and z keep their
@@ -176,7 +173,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetTriangleNomAndUV(int index, ref double nx1, ref double ny1, ref double nz1, ref double u1, ref double v1, ref double nx2, ref double ny2, ref double nz2, ref double u2, ref double v2, ref double nx3, ref double ny3, ref double nz3, ref double u3, ref double v3) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3388), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // There are fifteen ref outputs, five per corner in the order nx, ny, nz, u, v, for
@@ -187,7 +184,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void HideExplode(bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3430), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.HideExplode(isOn);
@@ -195,7 +192,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void ClearExplodeIDBuffer() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3456), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.ClearExplodeIDBuffer();
@@ -203,7 +200,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void ClearHideExplode() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3500), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.ClearHideExplode();
@@ -211,7 +208,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual int GetTriangleFaceIndex(int index) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3536), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // index is forwarded unchecked, the same as in GetTriangleNomAndUV.
@@ -221,7 +218,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void KeepWorkPlaneDirectionView(bool isOn, bool isCenter) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3580), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.KeepWorkPlaneDirectionView(isOn, isCenter);
@@ -229,7 +226,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual int GetShpClassType(int ent) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3636), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int b = drawControl.GetShpClassType(ent);
@@ -238,7 +235,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual int ArrayByRecangle(int ent, int rows, int cols, double rdist, double cdist) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3670), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // rows, cols, rdist and cdist are forwarded unchecked, so zero or negative counts and
@@ -250,7 +247,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual int ArrayByPolar(int ent, object cen, int num, double angle, bool isRotate) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3704), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // cen is passed as an object without checks. num and angle are not range-checked, so
@@ -261,7 +258,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetWireFirstAndLastPt(int ent, ref double sX, ref double sY, ref double sz, ref double ex, ref double ey, ref double ez) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3732), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The outputs run start x, y, z then end x, y, z. They are not reset on a false
@@ -272,7 +269,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void EnableClusterLines(bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3778), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The wrapper keeps no flag of its own for cluster lines. Enabling, redrawing and
@@ -283,7 +280,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void RedrawClusterLines() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3818), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.RedrawClusterLines();
@@ -291,7 +288,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void ClearClusterLines() {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3858), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.ClearClusterLines();
@@ -299,7 +296,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void EnableAutoSetLang(bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3896), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.EnableAutoSetLang(isOn);
@@ -307,7 +304,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void EnableClusterPoints(bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3934), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             drawControl.EnableClusterPoints(isOn);
@@ -315,7 +312,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void LockDelKey(bool islockdel) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(3976), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The lock state lives only in the control; this wrapper does not record it.
@@ -324,7 +321,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void SetEntMaterial(int ent, string material) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4000), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Nothing here checks that the material name exists in a loaded library. This returns
@@ -335,7 +332,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void SaveMaterialLib(string libname) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4032), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This returns void, unlike LoadMaterialLib, so the caller gets no success flag for a
@@ -345,7 +342,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool LoadMaterialLib(string libnam) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4066), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool is the control's own result, returned unchanged; libnam is not checked for
@@ -356,7 +353,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool AddMaterial(string material) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4100), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // AddMaterial and DeleteMaterial forward the name as given. A duplicate or unknown
@@ -367,7 +364,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool DeleteMaterial(string material) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4126), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool b = drawControl.DeleteMaterial(material);
@@ -376,7 +373,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SetDiffuseOfMaterial(string material, double diffuseCoef, short r, short g, short b, bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4158), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is held in e because b already names the blue parameter. r, g and b are
@@ -388,7 +385,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SetAmbientOfMaterial(string material, double ambientCoef, short r, short g, short b, bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4202), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool e = drawControl.SetAmbientOfMaterial(material, ambientCoef, r, g, b, isOn);
@@ -397,7 +394,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SetSpecularOfMaterial(string material, double specularCoef, short r, short g, short b, bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4246), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool e = drawControl.SetSpecularOfMaterial(material, specularCoef, r, g, b, isOn);
@@ -406,7 +403,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SetEmissiveOfMaterial(string material, double emissiveCoef, short r, short g, short b, bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4292), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool e = drawControl.SetEmissiveOfMaterial(material, emissiveCoef, r, g, b, isOn);
@@ -415,7 +412,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SetShininessOfMaterial(string material, double shininessCoef) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4338), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The shininess and environment reflexion setters take just a coefficient, with no
@@ -426,7 +423,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool SetEnvReflexionOfMaterial(string material, double envreflexionCoef) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4386), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool b = drawControl.SetEnvReflexionOfMaterial(material, envreflexionCoef);
@@ -435,7 +432,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetDiffuseOfMaterial(string material, ref double diffuseCoef, ref short r, ref short g, ref short b, ref bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4440), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The material is looked up by name inside the control. As with the other ref getters,
@@ -447,7 +444,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetAmbientOfMaterial(string material, ref double ambientCoef, ref short r, ref short g, ref short b, ref bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4484), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool e = drawControl.GetAmbientOfMaterial(material, ref ambientCoef, ref r, ref g, ref b, ref isOn);
@@ -456,7 +453,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetSpecularOfMaterial(string material, ref double specularCoef, ref short r, ref short g, ref short b, ref bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4528), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool e = drawControl.GetSpecularOfMaterial(material, ref specularCoef, ref r, ref g, ref b, ref isOn);
@@ -465,7 +462,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetEmissiveOfMaterial(string material, ref double emissiveCoef, ref short r, ref short g, ref short b, ref bool isOn) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4574), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool e = drawControl.GetEmissiveOfMaterial(material, ref emissiveCoef, ref r, ref g, ref b, ref isOn);
@@ -474,7 +471,7 @@ namespace AxEWDRAWLib {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool GetShininessOfMaterial(string material, ref double shininessCoef) {
-            if ((object)drawControl == null) {
+            if (drawControl == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(4620), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // shininessCoef is written by the control through the ref and is not reset on a false

@@ -27,7 +27,7 @@ namespace AxEWDRAWLib
             }
             // The two doubles pass through unchanged. No range or ordering check happens on this
             // side.
-            @drawControl.@AddUVNodes(uvalue, vvalue);
+            drawControl.AddUVNodes(uvalue, vvalue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,7 +39,7 @@ namespace AxEWDRAWLib
             }
             // The three indices are forwarded as given. Nothing here checks that they are distinct
             // or within range, so duplicate or negative values reach the control as they are.
-            @drawControl.@AddIndexTriangles(n1, n2, n3);
+            drawControl.AddIndexTriangles(n1, n2, n3);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ namespace AxEWDRAWLib
             }
             // This only forwards the call. Any pairing with EndMesh is left to the caller and the
             // control; the wrapper keeps no state to enforce it.
-            @drawControl.@BeginMesh();
+            drawControl.BeginMesh();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -61,7 +61,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndMesh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            @drawControl.@EndMesh();
+            drawControl.EndMesh();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -74,7 +74,7 @@ namespace AxEWDRAWLib
             // mode is a short, so a caller holding an int must cast it. An unchecked cast of a
             // value above 32767 wraps, and 40000 arrives as -25536. A null texturefile is
             // forwarded as null.
-            @drawControl.@SetMeshTexture(texturefile, mode, urepeat, vrepeat, uorigin, vorigin, uscale, vscale);
+            drawControl.SetMeshTexture(texturefile, mode, urepeat, vrepeat, uorigin, vorigin, uscale, vscale);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -84,10 +84,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeMesh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result is copied into a local only to be returned. It could be returned directly
-            // with no change in behaviour.
-            int @MakeMesh = @drawControl.@MakeMesh();
-            return @MakeMesh;
+            return drawControl.MakeMesh();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -99,8 +96,7 @@ namespace AxEWDRAWLib
             }
             // The file name is forwarded as given, with no null, empty or existence check on this
             // side.
-            int @Imp3DSFile = @drawControl.@Imp3DSFile(filename);
-            return @Imp3DSFile;
+            return drawControl.Imp3DSFile(filename);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,8 +108,7 @@ namespace AxEWDRAWLib
             }
             // projectvec is typed object, so any value compiles here. Its shape is checked only by
             // the control, at run time.
-            int @Project3DTo2D = @drawControl.@Project3DTo2D(ent, projectvec);
-            return @Project3DTo2D;
+            return drawControl.Project3DTo2D(ent, projectvec);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -125,7 +120,7 @@ namespace AxEWDRAWLib
             }
             // The flag is forwarded as given; this wrapper keeps no record of the current menu
             // state.
-            @drawControl.@DisableRightMenu(isDisable);
+            drawControl.DisableRightMenu(isDisable);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -137,7 +132,7 @@ namespace AxEWDRAWLib
             }
             // The short mode follows the same wrap rule as in SetMeshTexture, so an int over 32767
             // turns negative after an unchecked cast.
-            @drawControl.@SetSelectMode(mode);
+            drawControl.SetSelectMode(mode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -147,8 +142,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Put2DToBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int @Put2DToBuffer = @drawControl.@Put2DToBuffer(ent);
-            return @Put2DToBuffer;
+            return drawControl.Put2DToBuffer(ent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -161,8 +155,7 @@ namespace AxEWDRAWLib
             // The six coordinates are ref parameters. The control may overwrite the caller's
             // variables even when it returns false, so callers should not rely on their prior
             // values after the call.
-            bool @Get2DSegment = @drawControl.@Get2DSegment(index, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ);
-            return @Get2DSegment;
+            return drawControl.Get2DSegment(index, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -173,7 +166,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPrintOptimize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is forwarded without any check.
-            @drawControl.@SetPrintOptimize(isEnable);
+            drawControl.SetPrintOptimize(isEnable);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -185,8 +178,7 @@ namespace AxEWDRAWLib
             }
             // The returned bool comes straight from the control. This wrapper does not act on a
             // false result.
-            bool @SetEntityInvisible = @drawControl.@SetEntityInvisible(ent, isInvisible);
-            return @SetEntityInvisible;
+            return drawControl.SetEntityInvisible(ent, isInvisible);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -198,8 +190,7 @@ namespace AxEWDRAWLib
             }
             // vx, vy and vz are ref parameters written by the control. Their values after a false
             // return are whatever the control left in them.
-            bool @GetEntityNormalize = @drawControl.@GetEntityNormalize(ent, ref vx, ref vy, ref vz);
-            return @GetEntityNormalize;
+            return drawControl.GetEntityNormalize(ent, ref vx, ref vy, ref vz);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -210,8 +201,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWiresToFace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The returned bool comes straight from the control and is not checked here.
-            bool @AddWiresToFace = @drawControl.@AddWiresToFace(ent);
-            return @AddWiresToFace;
+            return drawControl.AddWiresToFace(ent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -223,8 +213,7 @@ namespace AxEWDRAWLib
             }
             // The int result is forwarded without interpretation; any sentinel value is defined by
             // the control.
-            int @MakeFaceFromWires = @drawControl.@MakeFaceFromWires();
-            return @MakeFaceFromWires;
+            return drawControl.MakeFaceFromWires();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -235,7 +224,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetORTHOAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The angle is forwarded without unit conversion or range clamping.
-            @drawControl.@SetORTHOAngle(angle);
+            drawControl.SetORTHOAngle(angle);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -247,8 +236,7 @@ namespace AxEWDRAWLib
             }
             // pnt1, pnt2 and anypnt are typed object. A value from MakeVariant has that type, but
             // the wrapper does not require it.
-            int @DimAligned = @drawControl.@DimAligned(dimStr, pnt1, pnt2, anypnt);
-            return @DimAligned;
+            return drawControl.DimAligned(dimStr, pnt1, pnt2, anypnt);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -260,7 +248,7 @@ namespace AxEWDRAWLib
             }
             // The value is forwarded without a range check, and the same holds for the other
             // dimension setters below.
-            @drawControl.@SetDimExe(value);
+            drawControl.SetDimExe(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -270,7 +258,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimExo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            @drawControl.@SetDimExo(value);
+            drawControl.SetDimExo(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -280,7 +268,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimAsz", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            @drawControl.@SetDimAsz(value);
+            drawControl.SetDimAsz(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -291,7 +279,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimTxsty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A null or empty string is forwarded as is.
-            @drawControl.@SetDimTxsty(value);
+            drawControl.SetDimTxsty(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -301,7 +289,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            @drawControl.@SetDimTxt(value);
+            drawControl.SetDimTxt(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,7 +300,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ToDrawExtend", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This takes no arguments and forwards the call directly.
-            @drawControl.@ToDrawExtend();
+            drawControl.ToDrawExtend();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -324,8 +312,7 @@ namespace AxEWDRAWLib
             }
             // The seven ref outputs share one call. If the control fails partway through, some may
             // be updated and others not.
-            bool @GetCircle = @drawControl.@GetCircle(ent, ref cx, ref cy, ref cz, ref radius, ref vx, ref vy, ref vz);
-            return @GetCircle;
+            return drawControl.GetCircle(ent, ref cx, ref cy, ref cz, ref radius, ref vx, ref vy, ref vz);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -336,7 +323,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetViewHideMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The flag is forwarded without any check.
-            @drawControl.@SetViewHideMode(isHide);
+            drawControl.SetViewHideMode(isHide);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -348,8 +335,7 @@ namespace AxEWDRAWLib
             }
             // insertpt and axis are object, so the compiler checks nothing about them. The scale
             // factors pass through, including zero and negative values.
-            int @InsertBlock = @drawControl.@InsertBlock(blockname, insertpt, xscale, yscale, zscale, angle, axis);
-            return @InsertBlock;
+            return drawControl.InsertBlock(blockname, insertpt, xscale, yscale, zscale, angle, axis);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -359,10 +345,8 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast pins the result to double whatever return type the control interface
-            // declares. The endpoints are ref, so the caller's variables may change too.
-            double @GetDist = ((double)(@drawControl.@GetDist(ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ)));
-            return @GetDist;
+            // The endpoints are ref, so the caller's variables may change too.
+            return drawControl.GetDist(ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -374,7 +358,7 @@ namespace AxEWDRAWLib
             }
             // The colour components come back as shorts through ref. The caller's variables are
             // overwritten in place.
-            @drawControl.@IndexToRGB(index, ref red, ref green, ref blue);
+            drawControl.IndexToRGB(index, ref red, ref green, ref blue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -386,8 +370,7 @@ namespace AxEWDRAWLib
             }
             // width and height are shorts, so the largest size expressible is 32767. A cast from
             // an int of 40000 wraps to -25536.
-            bool @SaveViewToBMP = @drawControl.@SaveViewToBMP(filename, width, height, colorindex);
-            return @SaveViewToBMP;
+            return drawControl.SaveViewToBMP(filename, width, height, colorindex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -399,7 +382,7 @@ namespace AxEWDRAWLib
             }
             // All four outputs are shorts written through ref. Any dimension above 32767 cannot be
             // represented in them.
-            @drawControl.@GetPrintArea(ref width, ref height, ref offsetX, ref offsetY);
+            drawControl.GetPrintArea(ref width, ref height, ref offsetX, ref offsetY);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -411,7 +394,7 @@ namespace AxEWDRAWLib
             }
             // Same short-range limit as GetPrintArea. The outputs are written through ref into the
             // caller's variables.
-            @drawControl.@GetPrintPageSize(ref width, ref height, ref offsetX, ref offsetY);
+            drawControl.GetPrintPageSize(ref width, ref height, ref offsetX, ref offsetY);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -423,8 +406,7 @@ namespace AxEWDRAWLib
             }
             // The returned string may be null or empty as the control supplies it. It is not
             // normalised here.
-            string @GetPrintName = @drawControl.@GetPrintName();
-            return @GetPrintName;
+            return drawControl.GetPrintName();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -435,7 +417,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewLogicSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Both outputs are shorts, limited to 32767, and written through ref.
-            @drawControl.@GetViewLogicSize(ref width, ref height);
+            drawControl.GetViewLogicSize(ref width, ref height);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -447,7 +429,7 @@ namespace AxEWDRAWLib
             }
             // The parameter names are used as they stand. The outputs are shorts written through
             // ref.
-            @drawControl.@GetPrinterResolution(ref pIXELSX, ref pIXELSY);
+            drawControl.GetPrinterResolution(ref pIXELSX, ref pIXELSY);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -459,8 +441,7 @@ namespace AxEWDRAWLib
             }
             // isZoom is passed by value while the four bounds are ref. Only the bounds can come
             // back changed.
-            bool @GetViewWindow = @drawControl.@GetViewWindow(ref minX, ref minY, ref maxX, ref maxY, isZoom);
-            return @GetViewWindow;
+            return drawControl.GetViewWindow(ref minX, ref minY, ref maxX, ref maxY, isZoom);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -472,8 +453,7 @@ namespace AxEWDRAWLib
             }
             // The result is returned as object so it can be passed to object-typed point
             // parameters such as those of DimAligned and InsertBlock.
-            object @MakeVariant = @drawControl.@MakeVariant(x, y, z);
-            return @MakeVariant;
+            return drawControl.MakeVariant(x, y, z);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -485,7 +465,7 @@ namespace AxEWDRAWLib
             }
             // Each call forwards one value. Any count, such as the one GetWeightsSize reports, is
             // kept by the control, not by this wrapper.
-            @drawControl.@AddOneWeight(weight);
+            drawControl.AddOneWeight(weight);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -496,7 +476,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddOneKnot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // This forwards one knot per call. The wrapper does no ordering or duplicate check.
-            @drawControl.@AddOneKnot(knot);
+            drawControl.AddOneKnot(knot);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -507,7 +487,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddOneMultiplicity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The multiplicity is a short, so values above 32767 wrap when cast from int.
-            @drawControl.@AddOneMultiplicity(multiplicity);
+            drawControl.AddOneMultiplicity(multiplicity);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -518,8 +498,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetKnotsSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result is a short, so counts are reported only up to 32767.
-            short @GetKnotsSize = @drawControl.@GetKnotsSize();
-            return @GetKnotsSize;
+            return drawControl.GetKnotsSize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -529,8 +508,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWeightsSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short @GetWeightsSize = @drawControl.@GetWeightsSize();
-            return @GetWeightsSize;
+            return drawControl.GetWeightsSize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -540,8 +518,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMultiplicitiesSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short @GetMultiplicitiesSize = @drawControl.@GetMultiplicitiesSize();
-            return @GetMultiplicitiesSize;
+            return drawControl.GetMultiplicitiesSize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -552,8 +529,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NURBS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // degree is a short and periodic a bool, both forwarded unchanged.
-            int @NURBS = @drawControl.@NURBS(degree, periodic);
-            return @NURBS;
+            return drawControl.NURBS(degree, periodic);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -563,7 +539,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BeginNURBS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            @drawControl.@BeginNURBS();
+            drawControl.BeginNURBS();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -573,7 +549,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndNURBS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            @drawControl.@EndNURBS();
+            drawControl.EndNURBS();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -585,8 +561,7 @@ namespace AxEWDRAWLib
             }
             // The returned bool comes straight from the control; the wrapper stores nothing from
             // it.
-            bool @GetNURBS = @drawControl.@GetNURBS(ent);
-            return @GetNURBS;
+            return drawControl.GetNURBS(ent);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -596,8 +571,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NURBSDegree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short @NURBSDegree = @drawControl.@NURBSDegree();
-            return @NURBSDegree;
+            return drawControl.NURBSDegree();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -607,8 +581,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NURBSIsPeriodic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool @NURBSIsPeriodic = @drawControl.@NURBSIsPeriodic();
-            return @NURBSIsPeriodic;
+            return drawControl.NURBSIsPeriodic();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -618,8 +591,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NURBSIsRational", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool @NURBSIsRational = @drawControl.@NURBSIsRational();
-            return @NURBSIsRational;
+            return drawControl.NURBSIsRational();
         }
     }
 }

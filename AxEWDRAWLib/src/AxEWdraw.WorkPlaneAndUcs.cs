@@ -82,7 +82,7 @@ namespace AxEWDRAWLib {
             }
             // The cast only restates the static type of the inner call's result. No conversion or
             // rounding happens here.
-            double returnValue = ((double)(this.drawControl.GetEntDistance(ent1, ent2, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2)));
+            double returnValue = this.drawControl.GetEntDistance(ent1, ent2, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2);
             return returnValue;
         }
         

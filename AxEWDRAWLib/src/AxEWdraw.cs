@@ -863,9 +863,8 @@ namespace AxEWDRAWLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException(ResourceStrings.MessageTable.GetString(1110), System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The control's result is cast to double here. That cast is the only conversion this
-			// wrapper performs.
-			return (double)drawControl.VectorAngle(dir1, dir2);
+			// The control's result is returned unconverted.
+			return drawControl.VectorAngle(dir1, dir2);
 		}
 
 		#endregion

@@ -27,26 +27,26 @@ namespace EWDRAWLib {
             // This identifies the event interface the control raises. It must match the control's
             // outgoing interface, or FindConnectionPoint finds nothing.
             System.Guid tmp = new System.Guid(new byte[] {
-                        ((byte)(0x1)), 
-                        ((byte)(0x38)), 
-                        ((byte)(0xEA)), 
-                        ((byte)(0x20)), 
-                        ((byte)(0x19)), 
-                        ((byte)(0x76)), 
-                        ((byte)(0x3F)), 
-                        ((byte)(0x4C)), 
-                        ((byte)(0x94)), 
-                        ((byte)(0xB)), 
-                        ((byte)(0x50)), 
-                        ((byte)(0xBB)), 
-                        ((byte)(0x8F)), 
-                        ((byte)(0x79)), 
-                        ((byte)(0x9F)), 
-                        ((byte)(0xC2))});
+                        0x1, 
+                        0x38, 
+                        0xEA, 
+                        0x20, 
+                        0x19, 
+                        0x76, 
+                        0x3F, 
+                        0x4C, 
+                        0x94, 
+                        0xB, 
+                        0x50, 
+                        0xBB, 
+                        0x8F, 
+                        0x79, 
+                        0x9F, 
+                        0xC2});
             // A failing result surfaces as an exception before either field is assigned. Both stay
             // null, so the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is created only after the lookup succeeded, so a non-null list always goes
             // with a non-null connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
