@@ -28,7 +28,7 @@ namespace FPrint.Properties
             }
             set
             {
-                this["fontsize"] = ((int)(value));
+                this["fontsize"] = value;
             }
         }
 
@@ -43,7 +43,7 @@ namespace FPrint.Properties
             }
             set
             {
-                this["topy"] = ((int)(value));
+                this["topy"] = value;
             }
         }
     }
