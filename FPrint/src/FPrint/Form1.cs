@@ -19,16 +19,16 @@ namespace FPrint
         private void button1_Click(object sender, System.EventArgs e)
         {
             // Six entries, one per column of the sheet.
-            int[] array = { 10, 20, 30, 40, 50, 50 };
-            FuPrint fuPrint = new FuPrint(array);
-            int num = 1;
-            // Runs exactly 100 times, with num going from 1 to 100.
+            int[] colWidth = { 10, 20, 30, 40, 50, 50 };
+            FuPrint fuPrint = new FuPrint(colWidth);
+            int row = 1;
+            // Runs exactly 100 times, with row going from 1 to 100.
             do
             {
-                fuPrint.AddText(num.ToString(), num, 1, num, 1, global::Localization.StringLookup.GetString(238));
-                num++;
+                fuPrint.AddText(row.ToString(), row, 1, row, 1, global::Localization.StringLookup.GetString(238));
+                row++;
             }
-            while (num <= 100);
+            while (row <= 100);
             fuPrint.AddText(global::Localization.StringLookup.GetString(1058), 1, 2, 1, 2, global::Localization.StringLookup.GetString(238));
             fuPrint.AddText(global::Localization.StringLookup.GetString(0x42a), 3, 3, 3, 4, global::Localization.StringLookup.GetString(238));
             // Takes the same four coordinates as the text added just before it.
