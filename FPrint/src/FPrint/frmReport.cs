@@ -263,9 +263,6 @@ namespace FPrint {
                 // first sets row2, whatever the order of the list.
                 if (block.Row1 >= this.curPageH &&  block.Row2 <= this.curPageH + info.LineCount) {
                     ArrAddInt(ref bmpIndex, k);
-                    if (!crossing && block.Row2 > breakRow) {
-                        breakRow = block.Row2;
-                    }
                 } else if (block.Row1 <= this.curPageH + info.LineCount &block.Row2 > this.curPageH + info.LineCount) {
                     breakRow = crossing ? System.Math.Min(breakRow, block.Row1) : block.Row1;
                     crossing = true;
